@@ -1,0 +1,63 @@
+using System;
+using System.Drawing;
+using System.Web.UI.WebControls;
+using Resources;
+
+public partial class ITAMSDHW : BasePage
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            Button_Print.Attributes.Add("onclick", "myprint();");
+            if (GLOBAL.m_nCustomer == 13)
+            {
+                HyperLink_Back.Visible = false;
+                GridView1.BorderWidth = Unit.Pixel(0);
+                GridView1.HeaderStyle.BackColor = Color.FromArgb(196, 196, 196);
+                GridView1.RowStyle.BackColor = Color.FromArgb(243, 243, 243);
+            }
+            FillGridview(false, "");
+        }
+    }
+
+    protected void FillGridview(bool bUpdate, string sSubQuery)
+    {
+        string sQuery = "select COMPUTER_ID, COMPUTER_NAME, COMPUTER_MODEL, COMPUTER_NUMBER, COMPUTER_PRODUCTNUMBER, USER_USERNAME, [Procesor], [CPU_PARAM],[HDD], [HDD_PARAM], [RAM], [RAM_PARAM], [DISKSPACEALLOCATEDPERCENTAGE] from [AuditPro_interfaces].[dbo].[ITAM_hw], [vElnovo_HW] where ([HIM/DHIM] = [COMPUTER_NUMBER] or [SN] = [COMPUTER_PRODUCTNUMBER])" + sSubQuery + " order by [Procesor], [HDD], [RAM]";
+        if (bUpdate) ObjectDataSource1.SelectParameters.Clear();
+        ObjectDataSource1.SelectParameters.Add("sQuery", sQuery);
+        if (bUpdate) ObjectDataSource1.DataBind();
+    }
+
+    protected void Button_LookupComputer_Click(object sender, EventArgs e)
+    {
+        if (LookupText.Text.Length == 0) return;
+        string sLookupText = GLOBAL.RemoveDiacritics2(LookupText.Text);
+        string sSubQuery;
+        sLookupText = sLookupText.TrimEnd();
+        sLookupText = sLookupText.Replace("*", "");
+        sLookupText = sLookupText.Replace("'", "''");
+        sSubQuery = " and COMPUTER_ID in (select COMPUTER_ID from TComputer left join TComputerShare on COMPUTER_ID = COMPUTERSHARE_COMPUTER_ID left join TUser on USER_ID = COMPUTERSHARE_USER_ID where (" +
+            "(COMPUTER_PRODUCTNUMBER like '%" + sLookupText + "%' or COMPUTER_NUMBER like '%" + sLookupText + "%' or COMPUTER_NAME like '%" + sLookupText + "%') or " +
+            "(USER_USERNAME like '%" + sLookupText + "%' or USER_NUMBER like '%" + sLookupText + "%' or USER_SURNAME like '%" + sLookupText + "%')" +
+            ") group by COMPUTER_ID, COMPUTER_NUMBER, COMPUTER_MODEL, COMPUTER_NAME)";
+        FillGridview(true, sSubQuery);
+    }
+
+    protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
+    {
+        if (e.Row.RowType == DataControlRowType.Header)
+        {
+            for (int i = 0; i < GridView1.Columns.Count; i++)
+            {
+                e.Row.Cells[i].ToolTip = Resource.Tooltip_HeaderColumn;
+            }
+        }
+    }
+
+    protected void Button_Export_Click(object sender, EventArgs e)
+    {
+        GridView1.GridLines = GridLines.Both;
+        GridViewExportUtil.Export("ITAMSDHW.xls", this.GridView1, this.LabelTitle, (Label)null, (Label)null);
+    }
+}
