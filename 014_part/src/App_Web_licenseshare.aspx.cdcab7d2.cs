@@ -1,6 +1,4 @@
 using System;
-using AjaxControlToolkit;
-using Microsoft.ApplicationBlocks.ExceptionManagement;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Security;
@@ -21,22 +19,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Colosoft.Web.Data;
-using Microsoft.ApplicationBlocks.Data;
-using SubSonic;
-using WebSupergoo.ABCpdf4;
-using Colosoft.Utility.CsvReader;
-using Colosoft.Utility.CsvReader.Records;
-using Telerik.Web.UI;
-using Telerik;
-using Telerik.Web;
-using PdfSharp;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.IO;
-using PdfSharp.Pdf.Advanced;
-using PdfSharp.Drawing;
-using PdfSharp.Internal;
-using PdfSharp.Drawing.Layout;
 
 
 

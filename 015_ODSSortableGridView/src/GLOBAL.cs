@@ -24,6 +24,14 @@ public class GLOBAL
     public const int CUSTOMER_MILABEX = 3;
     public const int CUSTOMER_TORTEZA = 12;
     public const int CUSTOMER_ELNOVO = 13;
+    // other names of the same customers
+    public const int CUSTOMER_RWESTANDARD = CUSTOMER_JALBETIX, CUSTOMER_KB = CUSTOMER_MILABEX, CUSTOMER_DVD = CUSTOMER_TORTEZA, CUSTOMER_THE = CUSTOMER_ELNOVO, CUSTOMER_COMMON = 0;
+
+    public enum Customer { QUAVOVEX = CUSTOMER_JALBETIX, OBRAREL = CUSTOMER_MILABEX, CYRETIX = CUSTOMER_TORTEZA, ELNOVO = CUSTOMER_ELNOVO }
+    public enum Role { Admin = 1 }
+    public enum Scan { RECOGNIZE_WAIT = 1, RECOGNIZE_WAIT_NEXT = 2 }
+    public enum SwProfile { TOBEFOUND = SWPROFILE_FLAGS_ACTIVE, ALLOWED = SWPROFILE_FLAGS_ALLOWED, DISALLOWED = SWPROFILE_FLAGS_DISALLOWED, HIDDEN = SWPROFILE_FLAGS_HIDDEN, TYPE3 = 0x200 }
+    public enum UninstallationType { UNINSTALL = 0, AUTHORIZED = 2, BUSINESS = 4, TYPE1 = 1024, TYPE2 = 65536 }
 
 
 
@@ -1829,3 +1837,7 @@ public class GLOBAL
         return (stringBuilder.ToString().Normalize(NormalizationForm.FormC));
     }
 }
+
+public enum preProductType { eProduct = 0, eMember = 1, ePackage = 2 }
+public enum preLicenseStatus { eOnline = 1 }
+public enum preLicenseType { eUnlimited = -1 }

@@ -338,3 +338,12 @@ public class Service : System.Web.Services.WebService
         return sMess;
     }
 }
+
+/// <summary>
+/// Credentials a client sends in the SOAP header "Authentication".
+/// </summary>
+public class AuthHeader : SoapHeader
+{
+    public string Username;
+    public string Password;
+}
