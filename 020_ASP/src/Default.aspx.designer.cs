@@ -1,7 +1,7 @@
 /// <summary>
 /// The controls that the compiled page ASP.default_aspx builds and assigns.
 /// </summary>
-public partial class _Default
+public partial class _Default : System.Web.SessionState.IRequiresSessionState
 {
     protected global::System.Web.UI.WebControls.Label LabelError;
     protected global::System.Web.UI.WebControls.Label LabelUser;
