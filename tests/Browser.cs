@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Text.RegularExpressions;
+using Npgsql;
+
+// A signed-in user's browser against one running site instance (scripts/test starts them):
+// customer 13 on port PORT_BASE (8080), customer 3 on PORT_BASE + 1, customer 1 on PORT_BASE + 2.
+public class Browser
+{
+    static int Env(string name, int value) => int.TryParse(System.Environment.GetEnvironmentVariable(name), out var n) ? n : value;
+    public static int Port(int customer) => Env("PORT_BASE", 8080) + (customer == 3 ? 1 : customer == 1 ? 2 : 0);
+
+    readonly HttpClient client;
+    public string Html = "";
+    public HttpResponseMessage Response;
+
+    public Browser(string login, int customer = 13, bool redirects = true)
+    {
+        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = redirects })
+        {
+            BaseAddress = new System.Uri("http://127.0.0.1:" + Port(customer) + "/")
+        };
+        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", System.Convert.ToBase64String(Encoding.UTF8.GetBytes("DOMAIN\\" + login + ":x")));
+    }
+
+    public string Url => Response.RequestMessage.RequestUri.PathAndQuery;
+    public string Text => WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(Html, "<(script|style)[^>]*>.*?</\\1>", " ", RegexOptions.Singleline), "<[^>]+>", " "));
+
+    public string Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, path));
+
+    // Posts the current page's form back, as a browser does when a control is clicked. fields
+    // override or add form values; a value of null removes the field (an unchecked box).
+    public string Post(string button, params (string name, string value)[] fields)
+    {
+        var form = FormFields();
+        if (button != null) form[button] = Regex.Match(Html, "name=\"" + Regex.Escape(button) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
+        foreach (var (name, value) in fields)
+            if (value == null) form.Remove(name); else form[name] = value;
+        var action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
+        var path = Response.RequestMessage.RequestUri.AbsolutePath;
+        var target = new System.Uri(Response.RequestMessage.RequestUri, action.Length > 0 ? action : path);
+        var body = new FormUrlEncodedContent(form.SelectMany(f => f.Value.Split('\n').Select(v => new KeyValuePair<string, string>(f.Key, v))));
+        return Send(new HttpRequestMessage(HttpMethod.Post, target) { Content = body });
+    }
+
+    // The form's current values: inputs (checked boxes only), the selected options, text areas.
+    // Several selected options are joined with a line break.
+    public Dictionary<string, string> FormFields()
+    {
+        var form = new Dictionary<string, string>();
+        foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
+        {
+            string a(string n) => WebUtility.HtmlDecode(Regex.Match(m.Value, "\\s" + n + "=\"([^\"]*)\"").Groups[1].Value);
+            var type = a("type").ToLower();
+            if (a("name") == "" || type == "submit" || type == "image" || type == "button") continue;
+            if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked")) continue;
+            form[a("name")] = type == "checkbox" && a("value") == "" ? "on" : a("value");
+        }
+        foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+        {
+            var options = Regex.Matches(m.Groups[2].Value, "<option([^>]*)value=\"([^\"]*)\"").Cast<Match>().ToList();
+            var chosen = options.Where(o => o.Groups[1].Value.Contains("selected")).Select(o => WebUtility.HtmlDecode(o.Groups[2].Value)).ToList();
+            if (chosen.Count == 0 && options.Count > 0 && !m.Value.Contains("multiple")) chosen.Add(WebUtility.HtmlDecode(options[0].Groups[2].Value));
+            if (chosen.Count > 0) form[WebUtility.HtmlDecode(m.Groups[1].Value)] = string.Join("\n", chosen);
+        }
+        foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+            form[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(m.Groups[2].Value);
+        return form;
+    }
+
+    string Send(HttpRequestMessage request)
+    {
+        Response = client.SendAsync(request).GetAwaiter().GetResult();
+        var bytes = Response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
+        Html = Encoding.UTF8.GetString(bytes);
+        return Html;
+    }
+
+    // The instance's database (scripts/test names them site13, site3, site1).
+    public static object Scalar(int customer, string sql, params object[] args)
+    {
+        using var conn = new NpgsqlConnection("Host=127.0.0.1;Port=" + Env("PGPORT", 5433) + ";Username=postgres;Search Path=dbo,public;Database=site" + customer);
+        conn.Open();
+        using var cmd = new NpgsqlCommand(sql, conn);
+        foreach (var arg in args) cmd.Parameters.Add(new NpgsqlParameter { Value = arg });
+        return cmd.ExecuteScalar();
+    }
+}
