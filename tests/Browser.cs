@@ -15,12 +15,15 @@ public class Browser
     public static int Port(int customer) => Env("PORT_BASE", 8080) + (customer == 3 ? 1 : customer == 1 ? 2 : 0);
 
     readonly HttpClient client;
+    readonly bool redirects;
+    public readonly CookieContainer Cookies = new CookieContainer();
     public string Html = "";
     public HttpResponseMessage Response;
 
     public Browser(string login, int customer = 13, bool redirects = true)
     {
-        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = redirects })
+        this.redirects = redirects;
+        client = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = false })
         {
             BaseAddress = new System.Uri("http://127.0.0.1:" + Port(customer) + "/")
         };
@@ -72,9 +75,18 @@ public class Browser
         return form;
     }
 
+    // The options of the list whose name ends with the given name: value, text, selected.
+    public (string value, string text, bool selected)[] Options(string list) =>
+        Regex.Match(Html, "<select[^>]*name=\"[^\"]*" + list + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value
+            .Split("</option>").Select(o => Regex.Match(o, "<option([^>]*)value=\"([^\"]*)\"[^>]*>(.*)", RegexOptions.Singleline))
+            .Where(m => m.Success).Select(m => (WebUtility.HtmlDecode(m.Groups[2].Value), WebUtility.HtmlDecode(m.Groups[3].Value).Trim(), m.Groups[1].Value.Contains("selected"))).ToArray();
+
     string Send(HttpRequestMessage request)
     {
         Response = client.SendAsync(request).GetAwaiter().GetResult();
+        // Followed here, as HttpClient drops the credentials on a redirect.
+        while (redirects && (int)Response.StatusCode / 100 == 3 && Response.Headers.Location != null)
+            Response = client.SendAsync(new HttpRequestMessage(HttpMethod.Get, new System.Uri(Response.RequestMessage.RequestUri, Response.Headers.Location))).GetAwaiter().GetResult();
         var bytes = Response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
         Html = Encoding.UTF8.GetString(bytes);
         return Html;

@@ -1507,6 +1507,7 @@ namespace ASP {
             this.Settings = Settings;
             Settings.TemplateControl = this;
             Settings.ID = "Settings";
+            Settings.Visible = false;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(Settings));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n  <hr/>\r\n  <h2>"));
             System.Web.UI.WebControls.Label __ctrl;
