@@ -76,6 +76,18 @@ public class DefaultTests
     }
 
     [Fact]
+    public void AdminReportButtonsOpenTheReports()
+    {
+        var b = new Browser("admin", customer: 1, redirects: false);
+        b.Get("Default.aspx");
+        b.Post(P + "Button_Report", (P + "DropDownListReport", "1"), (P + "UserItem1List", "CC-110"), (P + "ComputerItem2List", "Prague"));
+        Assert.Equal("/Products.aspx?Type=1", b.Response.Headers.Location.OriginalString);
+        b.Get("Default.aspx");
+        b.Post(P + "Button_ComputersAll");
+        Assert.Equal("/Computers.aspx?Type=1", b.Response.Headers.Location.OriginalString);
+    }
+
+    [Fact]
     public void AdminSavesLicensingAndCategoryFilters()
     {
         var b = new Browser("admin", customer: 1);
