@@ -7,6 +7,9 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Npgsql;
 
+// The tests share the running instances and some change their data for a moment: one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 // A signed-in user's browser against one running site instance (scripts/test starts them):
 // customer 13 on port PORT_BASE (8080), customer 3 on PORT_BASE + 1, customer 1 on PORT_BASE + 2.
 public class Browser
