@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="DisableAccess.aspx.cs" Inherits="DisableAccess" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="DisableAccess" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
   <h3><asp:Label ID="LabelTitle" runat="server" SkinID="TitleLabel" Text="<%$ Resources:Resource, DisableAccess %>"></asp:Label></h3><br />
   <asp:Label ID="Label1" runat="server" ForeColor="Red" Text="Label" Visible="False"></asp:Label>

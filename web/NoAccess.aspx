@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="App_Web_noaccess.aspx.cdcab7d2.cs" Inherits="NoAccess" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="NoAccess" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 
