@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="ITAMSDHW.aspx.cs" Inherits="ITAMSDHW" Title="" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="ITAMSDHW" Title="" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
   <h3><asp:Label ID="LabelTitle" runat="server" SkinID="TitleLabel" Text="ITAM SD HW"></asp:Label></h3>

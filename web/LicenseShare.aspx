@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="App_Web_licenseshare.aspx.cdcab7d2.cs" Inherits="LicenseShare" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="LicenseShare" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="Server">
 <div id=content>
   <h3><asp:Label ID="LabelTitle" runat="server" SkinID="TitleLabel"></asp:Label></h3><br />
@@ -10,7 +10,7 @@
       AllowPaging="True" AllowSorting="True" DataSourceID="ObjectDataSource1" PageSize="10000"
       OnRowDataBound="GridView1_RowDataBound">
     <Columns>
-      <asp:TemplateField HeaderText="<%$ Resources:Resource, Product %>" SortExpression="PRODUCT">
+      <asp:TemplateField HeaderText="<%$ Resources:Resource, Product %>" SortExpression="NAME1">
         <ItemTemplate><%# Server.HtmlEncode(Convert.ToString(Eval("NAME1"))) %></ItemTemplate>
       </asp:TemplateField>
       <asp:TemplateField HeaderText="<%$ Resources:Resource, LicenseKey %>" SortExpression="LICENSE_INSTALLKEY">

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using Resources;
 
@@ -41,9 +42,23 @@ public partial class ITAMSDHW : BasePage
             "(COMPUTER_PRODUCTNUMBER like '%" + sLookupText + "%' or COMPUTER_NUMBER like '%" + sLookupText + "%' or COMPUTER_NAME like '%" + sLookupText + "%') or " +
             "(USER_USERNAME like '%" + sLookupText + "%' or USER_NUMBER like '%" + sLookupText + "%' or USER_SURNAME like '%" + sLookupText + "%')" +
             ") group by COMPUTER_ID, COMPUTER_NUMBER, COMPUTER_MODEL, COMPUTER_NAME)";
+        ResetGrid();
         FillGridview(true, sSubQuery);
     }
 
+    /// <summary>
+    /// A new lookup starts again from the first page.
+    /// </summary>
+    private void ResetGrid()
+    {
+        GridView1.PageIndex = 0;
+    }
+
+    /// <summary>
+    /// Marks a row's ITAM cell red where it differs from the SD value. The cell indexes follow the
+    /// column order in the markup: 6 is ITAM CPU, 8 is ITAM HDD, 11 is ITAM RAM. Inserting or
+    /// reordering columns shifts them.
+    /// </summary>
     protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
     {
         if (e.Row.RowType == DataControlRowType.Header)
@@ -51,6 +66,24 @@ public partial class ITAMSDHW : BasePage
             for (int i = 0; i < GridView1.Columns.Count; i++)
             {
                 e.Row.Cells[i].ToolTip = Resource.Tooltip_HeaderColumn;
+            }
+        }
+        //fix up row
+        if (e.Row.RowType == DataControlRowType.DataRow)
+        {
+            // Values are compared as strings, so null and DBNull both become empty and match each
+            // other, while "8" and "8.0" differ.
+            if (Convert.ToString(DataBinder.Eval(e.Row.DataItem, "Procesor")) != Convert.ToString(DataBinder.Eval(e.Row.DataItem, "CPU_PARAM")))
+            {
+                e.Row.Cells[6].BackColor = System.Drawing.Color.Tomato;
+            }
+            if (Convert.ToString(DataBinder.Eval(e.Row.DataItem, "HDD")) != Convert.ToString(DataBinder.Eval(e.Row.DataItem, "HDD_PARAM")))
+            {
+                e.Row.Cells[8].BackColor = System.Drawing.Color.Tomato;
+            }
+            if (Convert.ToString(DataBinder.Eval(e.Row.DataItem, "RAM")) != Convert.ToString(DataBinder.Eval(e.Row.DataItem, "RAM_PARAM")))
+            {
+                e.Row.Cells[11].BackColor = System.Drawing.Color.Tomato;
             }
         }
     }

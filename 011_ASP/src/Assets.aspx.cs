@@ -161,6 +161,8 @@ public class Assets : BasePage, System.Web.SessionState.IRequiresSessionState
         }
 
         // Columns are added in code because the grid does not generate its own.
+        // Those restored from view state on a postback are dropped first, or they would show twice.
+        GridView1.Columns.Clear();
         foreach (DataColumn column in table.Columns)
         {
             BoundField field = new BoundField();
