@@ -102,7 +102,7 @@ public partial class DelegationAll : BasePage
         int UserId1 = GLOBAL.GetObjectInt(ResultsList1.SelectedValue);
         int UserId0 = GLOBAL.GetObjectInt(ResultsList0.SelectedValue);
         string msg = "";
-        if (GLOBAL.AddDelegation(UserId1, UserId0, CalendarFrom.SelectedDate, CalendarTo.SelectedDate, out msg))
+        if (GLOBAL.AddDelegation(UserId1, UserId0, CalendarFrom.SelectedDate, CalendarTo.SelectedDate, ref msg))
         {
             Response.Redirect("DelegationAll.aspx");
         }

@@ -1696,15 +1696,19 @@ public class GLOBAL
             return false;
         }
 
-        // Missing ids return false with sError left untouched, so callers cannot tell this case
-        // apart from a success message.
         if (nUserID0 == 0 || nUserID1 == 0)
+        {
+            sError = Resource.Error_UserDoesNotExist;
             return false;
+        }
         String sHost = SqlGetString("select USER_NUMBER from TUser where USER_ID = " + nUserID0.ToString());
         String sDeputy = SqlGetString("select USER_NUMBER from TUser where USER_ID = " + nUserID1.ToString());
 
         if (sHost.Length == 0 || sDeputy.Length == 0)
+        {
+            sError = Resource.Error_UserDoesNotExist;
             return false;
+        }
 
         // Dates are written as year/month/day without zero padding, such as 2024/3/7, and passed
         // to convert with style 120.
@@ -1712,11 +1716,11 @@ public class GLOBAL
         String sTo = dateTo.Year.ToString() + '/' + dateTo.Month.ToString() + '/' + dateTo.Day.ToString();
 
         // This rejects a new delegation for the deputy when either end date falls inside an
-        // existing one where that user is OSC_HEAD. A range that fully encloses an existing
-        // delegation has neither end inside it, so it is not caught here.
+        // existing one where that user is OSC_HEAD, or when the new range encloses one.
         String sQuery = "select count(*) from Delegation where OSC_HEAD = '" + sDeputy.Replace("'", "''")
             + "' and ((DATE_FROM <= convert(datetime, '" + sFrom + "', 120) and DATE_TO >= convert(datetime, '" + sFrom + "', 120))"
-            + " or (DATE_FROM <= convert(datetime, '" + sTo + "', 120) and DATE_TO >= convert(datetime, '" + sTo + "', 120)))";
+            + " or (DATE_FROM <= convert(datetime, '" + sTo + "', 120) and DATE_TO >= convert(datetime, '" + sTo + "', 120))"
+            + " or (DATE_FROM >= convert(datetime, '" + sFrom + "', 120) and DATE_TO <= convert(datetime, '" + sTo + "', 120)))";
         int nCount = GLOBAL.SqlGetNumber(sQuery);
         if (nCount > 0)
         {
