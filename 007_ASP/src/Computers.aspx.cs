@@ -258,7 +258,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
 
         if (nProductID > 0)
         {
-            if (GLOBAL.m_nCustomer == nCustomerPelneLio)
+            if ((GLOBAL.m_nCustomer == nCustomerPelneLio) || (GLOBAL.m_nCustomer == nCustomerBELVOVIO))
             {
                 q = "select COMPUTER_ID, COMPUTER_AUDITING, COMPUTER_NAME, max(DOMAIN_NAME) as DOMAIN_NAME, COMPUTER_NUMBER, COMPUTER_MODEL, COMPUTER_PRODUCTNUMBER, COMPUTER_ITEM1, COMPUTER_ITEM2, COMPUTER_ITEM3, COMPUTER_ITEM4, COMPUTER_NOTE, MAX(SCAN_DATE) as SCAN_DATE, MAX(u1.USER_SURNAME + ' ' + u1.USER_NAME) as USER1, MAX(u1.USER_NUMBER) as USER_NUMBER, max(u1.USER_PROFESSION) as USER_PROFESSION, max(GROUP_NAME) as GROUP_NAME, case"
                 + ((GLOBAL.m_nCustomer == nCustomerPelneLio) ? " when count(s5.SWPROFILECONTENT_PRODUCT_ID) > 0 then 4" : "")
@@ -298,7 +298,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
             else
             {
                 q = "select COMPUTER_ID, COMPUTER_AUDITING, COMPUTER_NAME, max(DOMAIN_NAME) as DOMAIN_NAME, COMPUTER_NUMBER, COMPUTER_MODEL, COMPUTER_PRODUCTNUMBER, COMPUTER_ITEM1, COMPUTER_ITEM2, COMPUTER_ITEM3, COMPUTER_ITEM4, COMPUTER_NOTE,"
-                    + " max(SCAN_DATE) as SCAN_DATE, max(USER1) as USER1, max(GROUP_NAME) as GROUP_NAME, max(ALLOWED) as ALLOWED, 0 as LICENSED, '' as USER_NUMBER, '' as USER_PROFESSION, '' as UNINSTALLATION_USER,'' as UNINSTALLATION_DATE, '' as UNINSTALLATION_TYPE, '' as UNINSTALLATION_NOTE, PRODUCT_LICENSING"
+                    + " max(SCAN_DATE) as SCAN_DATE, max(USER1) as USER1, max(GROUP_NAME) as GROUP_NAME, max(ALLOWED) as ALLOWED, 0 as LICENSED, '' as USER_NUMBER, '' as USER_PROFESSION, '' as UNINSTALLATION_USER,null as UNINSTALLATION_DATE, null as UNINSTALLATION_TYPE, '' as UNINSTALLATION_NOTE, PRODUCT_LICENSING"
                     + " from vCompliance where PRODUCTINST_PRODUCT_ID = @nProductID";
                 if (GLOBAL.m_nCustomer == nCustomerElnovo)
                     q = q.Replace("vCompliance", "vElnovoCompliance");
@@ -1419,10 +1419,10 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         }
                         string sPath = "";
                         if (bLegalize) 
-                            sPath = System.Web.Hosting.HostingEnvironment.MapPath("~\\_data\\MILABEX_TemplateLegalizeSK.htm");
+                            sPath = System.Web.Hosting.HostingEnvironment.MapPath("~/_data/MILABEX_TemplateLegalizeSK.htm");
                         
                         if (bLegalize2)
-                            sPath = System.Web.Hosting.HostingEnvironment.MapPath("~\\_data\\MILABEX_TemplateLegalizeSK2.htm");
+                            sPath = System.Web.Hosting.HostingEnvironment.MapPath("~/_data/MILABEX_TemplateLegalizeSK2.htm");
 
                         if (GLOBAL.GetObjectString(Context.Session["UserLanguage"]) == "en-US")
                             sPath = sPath.Replace("MILABEX_TemplateLegalizeSK", "MILABEX_TemplateLegalizeEN");
