@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Net.Mail;
 using System.Text;
 
-public class Computer : BasePage
+public partial class Computer : BasePage
 {
   protected Label Label1;
   protected Label LabelCurrentDate;
@@ -508,7 +508,7 @@ public class Computer : BasePage
           "UNINSTALLATION_DATE, '' as UNINSTALLATION_USER, UNINSTALLATION_TYPE, UNINSTALLATION_NOTE, " +
           "case when ((LEN(dbo.fGetSwProfiles(@nComputerID, PRODUCT_ID)) > 0 or PRODUCT_PLATFORM = 1) and count(LICENSE_COUNT) = 0) or (count(LICENSESHARE_COMPUTER_ID) > 0) then 1 else 2 end as ALLOWED, " +
           "'' as FILEPATH_PATH, '' as FILEINST_CREATEDDATE, " +
-          "'' as FILEOWNER_USERNAME, NULL as PRODUCTUSAGE_BEGINDATE " +
+          "'' as FILEOWNER_USERNAME, NULL as PRODUCTUSAGE_BEGINDATE, '' as LICENSED, 0 as PRODUCT_LICENSING, '' as LICENSE_INSTALLKEY, '' as LICENSE_CATEGORY " +
           "from vProduct " + 
           "inner join TProductInst on PRODUCTINST_COMPUTER_ID = @nComputerID and PRODUCTINST_ADDITION > 1 and PRODUCTINST_PRODUCT_ID = PRODUCT_ID " +
           "inner join vManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID " +  
@@ -537,6 +537,7 @@ public class Computer : BasePage
 
         Button_LastRun.Visible = (isAdmin > 0);
         Button_LicenseKey.Visible = (isAdmin > 0);
+        Button_Legalize.Visible = true;
 
         Menu menu = (Menu)(Master.FindControl("Menu1"));
         menu.Items[2].Selected = true;
@@ -1141,7 +1142,7 @@ public class Computer : BasePage
         string sDescription = "";
         string sBusinessService = "pcat:400202";
 
-        if (PRODUCT_ALLOWED.Text.IndexOf("Neautorizovaný") != -1)
+        if (PRODUCT_ALLOWED.Text.IndexOf(Resources.Resource.UnauthorizedSW) != -1)
         {
           if (!bLegalize)
           {
@@ -1166,7 +1167,7 @@ public class Computer : BasePage
             sDescription += "Umiestnenie %FILEPATH%";
           }
         }
-        else if (PRODUCT_ALLOWED.Text.IndexOf("Autorizovaný") != -1)
+        else if (PRODUCT_ALLOWED.Text.IndexOf(Resources.Resource.AuthorizedSW) != -1)
         {
           if (!bLegalize)
           {
@@ -1178,7 +1179,7 @@ public class Computer : BasePage
             sDescription += "Produkt - %PRODUCT%\r\n";
             sDescription += "Umiestnenie - %FILEPATH%";
 
-           if (PRODUCT_ALLOWED.Text.IndexOf("nepridelený") != -1)
+           if (PRODUCT_ALLOWED.Text.IndexOf(Resources.Resource.Unassigned) != -1)
             {
               sDescription = "Odinštalácia autorizovaného neprideleného SW\r\n";
               sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME%\r\n";
@@ -1197,7 +1198,7 @@ public class Computer : BasePage
             sDescription += "Produkt - %PRODUCT%\r\n";
             sDescription += "Umiestnenie - %FILEPATH%";
 
-            if (PRODUCT_ALLOWED.Text.IndexOf("nepridelený") != -1)
+            if (PRODUCT_ALLOWED.Text.IndexOf(Resources.Resource.Unassigned) != -1)
             {
               sDescription = "Legalizacia autorizovaného neprideleného SW\r\n";
               sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME%\r\n";
@@ -1516,7 +1517,7 @@ public class Computer : BasePage
 
           string sServerName = "";
 
-          string sPageData = System.Web.Hosting.HostingEnvironment.MapPath("~\\_data\\Corp_TemplateLegalizeSK.htm");
+          string sPageData = System.Web.Hosting.HostingEnvironment.MapPath("~/_data/Corp_TemplateLegalizeSK.htm");
 
           if (GLOBAL.GetObjectString(HttpContext.Current.Session["UserLanguage"]) == "en-US")
           {

@@ -4,9 +4,9 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-public partial class Computer
+public abstract partial class Computer
 	{
-		HtmlTable BuildComputerInfoTable2()
+		protected HtmlTable BuildComputerInfoTable2()
 		{
 			HtmlTable table = new HtmlTable();
 			table_computer_info2 = table;
@@ -32,7 +32,7 @@ public partial class Computer
 			return row;
 		}
 
-		HtmlTableRow BuildUserHeaderRow()
+		protected HtmlTableRow BuildUserHeaderRow()
 		{
 			LabelUser = CreateLabel("LabelUser", "LongLabel", "User");
 			HtmlTableCell cell = new HtmlTableCell("th");
@@ -44,7 +44,7 @@ public partial class Computer
 			return row;
 		}
 
-		HtmlTableRow BuildUserFullnameRow()
+		protected HtmlTableRow BuildUserFullnameRow()
 		{
 			LabelCurrentUserFullname = CreateLabel("LabelCurrentUserFullname", "RightLabel", "NameAndSurname");
 			CurrentUserFullname = CreateTextBox("CurrentUserFullname");
@@ -53,7 +53,7 @@ public partial class Computer
 			return CreateRow(LabelCurrentUserFullname, CurrentUserFullname, LabelUserItem1, UserItem1);
 		}
 
-		HtmlTableRow BuildUserNumberRow()
+		protected HtmlTableRow BuildUserNumberRow()
 		{
 			LabelNumber = CreateLabel("LabelNumber", "RightLabel", "UserNumber");
 			Number = CreateTextBox("Number");
@@ -62,7 +62,7 @@ public partial class Computer
 			return CreateRow(LabelNumber, Number, LabelUserItem2, UserItem2);
 		}
 
-		HtmlTableRow BuildUserEmailRow()
+		protected HtmlTableRow BuildUserEmailRow()
 		{
 			LabelEmail = CreateLabel("LabelEmail", "RightLabel", "Email");
 			Email = CreateTextBox("Email");
@@ -71,7 +71,7 @@ public partial class Computer
 			return CreateRow(LabelEmail, Email, LabelUserItem3, UserItem3);
 		}
 
-		HtmlTableRow BuildUserProfessionRow()
+		protected HtmlTableRow BuildUserProfessionRow()
 		{
 			LabelProfession = CreateLabel("LabelProfession", "RightLabel", "Profession");
 			Profession = CreateTextBox("Profession");
@@ -124,4 +124,15 @@ public partial class Computer
 				row.Cells.Add(CreateCell(content));
 			return row;
 		}
+
+		// The compiled page ASP.computer_aspx builds these pieces (its __BuildControl methods).
+		protected abstract HtmlTableRow BuildComputerInfo2Row1();
+		protected abstract HtmlTableRow BuildComputerInfo2Row2();
+		protected abstract HtmlTableRow BuildComputerInfo2Row3();
+		protected abstract HtmlTableRow BuildComputerInfo2Row4();
+		protected abstract HtmlTableCell BuildComputerInfo2Row5Cell1();
+		protected abstract HtmlTableCell BuildComputerInfo2Row5Cell2();
+		protected abstract HtmlTableCell BuildComputerInfo2Row5Cell3();
+		protected abstract TextBox BuildComputerItem4_2();
+		protected abstract HtmlTableCell BuildUserPhonesCell();
 	}
