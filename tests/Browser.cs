@@ -15,12 +15,14 @@ public class Browser
     public static int Port(int customer) => Env("PORT_BASE", 8080) + (customer == 3 ? 1 : customer == 1 ? 2 : 0);
 
     readonly HttpClient client;
+    readonly bool redirects;
     public string Html = "";
     public HttpResponseMessage Response;
 
     public Browser(string login, int customer = 13, bool redirects = true)
     {
-        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = redirects })
+        this.redirects = redirects;
+        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
         {
             BaseAddress = new System.Uri("http://127.0.0.1:" + Port(customer) + "/")
         };
@@ -75,6 +77,9 @@ public class Browser
     string Send(HttpRequestMessage request)
     {
         Response = client.SendAsync(request).GetAwaiter().GetResult();
+        // Redirects are followed here: HttpClient would follow them without the Authorization header.
+        if (redirects && (int)Response.StatusCode / 100 == 3)
+            return Send(new HttpRequestMessage(HttpMethod.Get, new System.Uri(Response.RequestMessage.RequestUri, Response.Headers.Location)));
         var bytes = Response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
         Html = Encoding.UTF8.GetString(bytes);
         return Html;
