@@ -188,8 +188,9 @@ public class ComputerTests
         b.Post(P + "Button_Legalize");
         Assert.Contains("Request sent", b.Text);
         Assert.Equal(2, Browser.Scalar(3, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 13"));
-        var mails = Directory.GetFiles(RunFolder("site3/mail")).Select(File.ReadAllText).Where(m => m.Contains("\nTo: alice.novak@example.com"));
-        Assert.Contains(mails, m => Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(m.Substring(m.IndexOf("\n\n")), "\\s", ""))).Contains("Adobe Photoshop 2023"));
+        var mails = Directory.GetFiles(RunFolder("site3/mail")).Select(File.ReadAllText).Where(m => m.Contains("\nTo: alice.novak@example.com"))
+            .Select(m => Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(m.Substring(m.IndexOf("\n\n")), "\\s", ""))));
+        Assert.Contains(mails, m => m.Contains("value=\"PC-PASSPORT\"") && m.Contains("Adobe Photoshop 2023"));
     }
 
     [Fact]
