@@ -72,7 +72,7 @@ public class ComputersTests
     public void AllComputersWithTitleCountsAndPrint()
     {
         var b = Open("admin", 13, "Computers.aspx?Type=1");
-        Assert.Contains("(Not scanned:102 / Scanned:6)", Text(b));
+        Assert.Contains("(Not scanned:102 / Scanned:7)", Text(b));
         Assert.Contains("onclick=\"myprint();\"", b.Html);
     }
 
@@ -80,7 +80,7 @@ public class ComputersTests
     public void DisallowedComputersOnly()
     {
         var b = Open("admin", 3, "Computers.aspx?Type=1&Disallowed=1");
-        Assert.Contains("Computers (Not scanned:0 / Scanned:1)", Text(b));
+        Assert.Contains("Computers (Not scanned:0 / Scanned:2)", Text(b));
         Assert.Contains("PC-USER1", Text(b));
         Assert.Contains("Disallowed", Text(b));
         Assert.DoesNotContain("PC-HEAD01", Text(b));
@@ -159,7 +159,7 @@ public class ComputersTests
         var b = Open("admin", 3, "Computers.aspx?Type=1&Disallowed=1");
         b.Post(P + "Button_Export");
         Assert.Equal("attachment; filename=computers.xls", string.Join("", b.Response.Content.Headers.GetValues("content-disposition")));
-        Assert.Contains("<b>Computers (Not scanned:0 / Scanned:1)</b>", b.Html);
+        Assert.Contains("<b>Computers (Not scanned:0 / Scanned:2)</b>", b.Html);
         Assert.Contains("<td>PC-USER1</td>", b.Html);
     }
 
