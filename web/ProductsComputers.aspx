@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="productscomputers.aspx.cs" Inherits="ProductsComputers" Title="" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="ProductsComputers" Title="" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
   <h3><asp:Label ID="LabelTitle" runat="server" SkinID="TitleLabel" Text="<%$ Resources:Resource, ReportByProducts %>"></asp:Label></h3><br />

@@ -281,7 +281,7 @@ public partial class Products : BasePage
 
 			if( nType == 1 )
 			{
-				sFilter += "and PRODUCT_PLATFORM = 2 ";
+				sFilter += " and PRODUCT_PLATFORM = 2 ";
 			}
 
 			if(GLOBAL.m_nCustomer == 1)
