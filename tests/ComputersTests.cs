@@ -21,14 +21,11 @@ public class ComputersTests
         return b;
     }
 
-    // Products.aspx (not in this build) keeps its computer filter in Session ReportFilter2 and links
-    // to Computers.aspx?ProductID=..; a page of the test sets that filter the same way.
+    // The per-product report as a user reaches it: the products report of that type (which keeps
+    // its computer filter in the session), then the product's link.
     static Browser Product(string login, int customer, string query)
     {
-        File.WriteAllText(Path.Combine(Root, "run/site" + customer + "/web/ReportFilter2.aspx"), "<%@ Page Language=\"C#\" %><% Session[\"ReportFilter2\"] ="
-            + " \" select PRODUCTINST_COMPUTER_ID from TProductInst inner join vProduct on PRODUCT_ID = PRODUCTINST_PRODUCT_ID"
-            + " inner join TComputer on COMPUTER_ID = PRODUCTINST_COMPUTER_ID where PRODUCTINST_ADDITION > 1 and (COMPUTER_AUDITING & 2) = 2\"; %>");
-        var b = Open(login, customer, "ReportFilter2.aspx");
+        var b = Open(login, customer, "Products.aspx?Type=" + Regex.Match(query, "Type=(\\d+)").Groups[1].Value);
         b.Get("Computers.aspx?" + query);
         return b;
     }
@@ -213,14 +210,13 @@ public class ComputersTests
         try
         {
             var b = Product("deputy", 3, "ProductID=7&Type=100&Allowed=3");
-            b.Post(P + "Button_Uninstall", (Row(b, "PC-ADMIN01") + "chkSelect", "on"));
+            b.Post(P + "Button_Uninstall", (Row(b, "PC-USER1") + "chkSelect", "on"));
             Assert.Contains("Uninstall request: check the selected products and press Send.", Text(b));
-            Assert.Contains("PC-ADMIN01", Text(b));
-            Assert.DoesNotContain("PC-USER1", Text(b));
-            Assert.Equal(-1, Type(3, 1, 7, 5));
+            Assert.Contains("PC-USER1", Text(b));
+            Assert.Equal(-1, Type(3, 3, 7, 5));
             b.Post(P + "Button_Uninstall");
             Assert.Contains("Request sent", Text(b));
-            Assert.Equal(66560, Type(3, 1, 7, 5));
+            Assert.Equal(66560, Type(3, 3, 7, 5));
         }
         finally { Delete(3, 7, 5); }
     }

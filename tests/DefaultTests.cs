@@ -76,6 +76,17 @@ public class DefaultTests
     }
 
     [Fact]
+    public void AdminOfCustomer3PostsBackWithTheAllGroupChosen()
+    {
+        var b = new Browser("admin", customer: 3);
+        b.Get("Default.aspx");
+        b.Get("Default.aspx");
+        Assert.Contains(b.Options("AdminGroupList"), o => o.value == "<All>" && o.selected);
+        b.Post(P + "Button_LookupComputer", (P + "LookupText", "PC-USER2"));
+        Assert.Contains("PC-USER2", string.Join(" ", b.Options("ResultsList").Select(o => o.text)));
+    }
+
+    [Fact]
     public void AdminReportButtonsOpenTheReports()
     {
         var b = new Browser("admin", customer: 1, redirects: false);
