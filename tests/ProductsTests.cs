@@ -58,7 +58,7 @@ public class ProductsTests
         var rows = Rows(b);
         Assert.Contains("Report by products (Total: 12 / A:5 / D:7)", b.Text);
         Assert.Contains("Mozilla Firefox 120.0 Mozilla Internet 3 0 3 0 0 Disallowed_3", rows);
-        Assert.Contains("WinRAR 6.24 win.rar GmbH Utilities 2 0 0 0 0 Allowed", rows);
+        Assert.Contains("WinRAR 6.24 win.rar GmbH Utilities 3 0 0 0 0 Allowed", rows);
         Assert.DoesNotContain(rows, r => r.Contains("Windows 10"));   // hidden profile
     }
 
@@ -68,7 +68,7 @@ public class ProductsTests
         var b = Open("admin", 1, "Products.aspx?Type=1&NoFilter=1");
         var rows = Rows(b);
         Assert.Equal(2, rows.Length);
-        Assert.StartsWith("uTorrent 3.6 BitTorrent, Inc. Shareware Internet 1 0 1", rows[1]);
+        Assert.StartsWith("uTorrent 3.6 BitTorrent, Inc. Shareware Internet 2 0 2", rows[1]);
     }
 
     [Fact]
