@@ -164,6 +164,8 @@ public class DefaultTests
         b.Post(null, ("__EVENTTARGET", "ctl00$Language"), ("ctl00$Language", "sk-SK"));
         Assert.Equal("sk-SK", b.Cookies.GetCookies(b.Response.RequestMessage.RequestUri)["Language"].Value);
         Assert.Contains(b.Options("Language"), o => o.value == "sk-SK" && o.selected);
+        b.Get("Computer.aspx?Type=1&ID=" + Browser.Scalar(1, "select COMPUTER_ID from TComputer where COMPUTER_NAME = 'PC-USER1'"));
+        Assert.Matches("value=\"\\d+\\.\\d+\\.\\d{4} \\d+:\\d\\d:\\d\\d\"", b.Html);
     }
 
     [Fact]
