@@ -30,8 +30,8 @@ public class ComputersTests
         return b;
     }
 
-    // Opens the approval link of the mail; Default.aspx forwards it to Computers.aspx (followed
-    // here, as HttpClient drops the sign-in on a redirect to an absolute address).
+    // Opens the approval link of the mail; Default.aspx forwards it to Computers.aspx, whose own
+    // answer (a page or a redirect) is left for the test to read.
     static Browser Link(string login, string link)
     {
         var b = new Browser(login, 3, redirects: false);

@@ -69,7 +69,6 @@ public class DelegationTests
             Pick(b, "CalendarTo", 310);
             b.Post(P + "Button_Add");
             Assert.Equal("", Error(b));
-            b.Get("Delegation.aspx");   // the redirect after Add drops the sign-in header
             Assert.Contains("Victor Cerny " + Day(300) + " " + Day(310) + " 1002 Henry Dvorak", Text(b));
             Assert.Equal(1, Count("OSC_HEAD = '1002' and OSC_DELEG = '1004' and DATE_FROM = current_date + 300 and DATE_TO = current_date + 310 and DATE = current_date"));
         }

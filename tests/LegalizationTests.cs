@@ -25,8 +25,6 @@ public class LegalizationTests
 
     static void Reset() => Browser.Scalar(3, "delete from LEGALIZATION where OJ in ('OJ900', 'OJ901'); delete from DisableAccess where OJ in ('OJ900', 'OJ901')");
 
-    // A redirect followed by the client arrives without the sign-in header (answered 401): ask again.
-    static void Follow(Browser b) => b.Get(b.Url);
 
     static Browser Page(string path, string login = "admin")
     {
@@ -63,7 +61,6 @@ public class LegalizationTests
         Reset();
         var b = Page("Legalization.aspx");
         b.Post(P + "Button_Insert", (P + "OJ1", "OJ900"), (P + "OSC1", "1901"));
-        Follow(b);
         Assert.Matches("Legal Office\\s+OJ900\\s+Lena Marek", b.Text);
         Assert.Equal(1, Count("select count(*) from LEGALIZATION where OJ = 'OJ900' and OSC = '1901'"));
         Reset();
@@ -86,7 +83,6 @@ public class LegalizationTests
         var b = Page("Legalization.aspx");
         b.Post(P + "Button_Save", (Row(b, "OJ900", "1900") + "OSC", "1001"), (Row(b, "OJ900", "1901") + "OSC", ""),
             (Row(b, "OJ901", "") + "OSC", "8888"));
-        Follow(b);
         Assert.Equal("1001", Browser.Scalar(3, "select string_agg(OSC::text, ',') from LEGALIZATION where OJ = 'OJ900'"));
         Assert.Equal("8888", Browser.Scalar(3, "select string_agg(OSC::text, ',') from LEGALIZATION where OJ = 'OJ901'"));
         Assert.Contains("8888;", b.Text);
@@ -171,7 +167,6 @@ public class LegalizationTests
         Assert.DoesNotContain("_TableCZ\"", b.Html);
         b.Post(null, ("__EVENTTARGET", "ctl00$Language"), ("ctl00$Language", "sk-SK"));
         Assert.Equal("/Introduction.aspx", b.Url);
-        Follow(b);
         Assert.Contains("_TableCZ\"", b.Html);
         Assert.DoesNotContain("_TableEN\"", b.Html);
     }

@@ -19,7 +19,6 @@ public class LicenseShareTests
     {
         var b = Found("PC-HEAD01");
         b.Post("ctl00$ContentPlaceHolder1$Button_ShowLicenseShareComputers");
-        b.Get(b.Url);   // HttpClient drops the sign-in header when it follows the redirect
         Assert.Equal("/LicenseShare.aspx?ComputerID=2", b.Url);
         Assert.Contains("License share by computer", b.Text);
         Assert.Contains("PC-HEAD01", b.Text);
@@ -34,7 +33,6 @@ public class LicenseShareTests
     {
         var b = Found("PC-USER1");
         b.Post("ctl00$ContentPlaceHolder1$Button_ShowLicenseShareUsers");
-        b.Get(b.Url);   // HttpClient drops the sign-in header when it follows the redirect
         Assert.Equal("/LicenseShare.aspx?UserID=3", b.Url);
         Assert.Contains("License share by user", b.Text);
         Assert.Contains("Ursula Svoboda", b.Text);

@@ -19,9 +19,9 @@ public class ProductsTests
             .ToArray();
     }
 
-    // The home page with its form, as a signed-in user sees it. Redirects are not followed: the
-    // client drops the credentials on a redirect. Customer 3 sends the first request of a session
-    // to the introduction page.
+    // The home page with its form, as a signed-in user sees it. Redirects are not followed, so a test
+    // reads where a page sends the user. Customer 3 sends the first request of a session to the
+    // introduction page.
     static Browser Home(string login, int customer)
     {
         var b = new Browser(login, customer, redirects: false);
