@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -83,6 +84,43 @@ public class Browser
         Regex.Match(Html, "<select[^>]*name=\"[^\"]*" + list + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value
             .Split("</option>").Select(o => Regex.Match(o, "<option([^>]*)value=\"([^\"]*)\"[^>]*>(.*)", RegexOptions.Singleline))
             .Where(m => m.Success).Select(m => (WebUtility.HtmlDecode(m.Groups[2].Value), WebUtility.HtmlDecode(m.Groups[3].Value).Trim(), m.Groups[1].Value.Contains("selected"))).ToArray();
+
+    // A click in a browser: node runs the page's own script (the master's functions), the onclick of
+    // each box named in ticks after ticking it, then the button's onclick, answering every confirm with
+    // yes. When that lets the click through, the form is posted with what the script changed and the
+    // given fields. Returns whether it posted, the messages shown and the class of each named input.
+    public (bool posted, string said, Dictionary<string, string> classes) Click(string button, string[] ticks, params (string name, string value)[] fields)
+    {
+        var els = Regex.Matches(Html, "<(input|textarea)\\b[^>]*>").Select(m =>
+        {
+            string a(string n) => WebUtility.HtmlDecode(Regex.Match(m.Value, "\\s" + n + "=\"([^\"]*)\"", RegexOptions.IgnoreCase).Groups[1].Value);
+            return new Dictionary<string, object> { ["tag"] = m.Groups[1].Value, ["id"] = a("id"), ["name"] = a("name"), ["type"] = a("type"),
+                ["value"] = a("value"), ["className"] = a("class"), ["onclick"] = a("onclick"), ["checked"] = m.Value.Contains("checked=\""), ["disabled"] = m.Value.Contains("disabled=\"") };
+        }).ToList();
+        var script = Regex.Match(Html, "<head[^>]*>.*?<script[^>]*>(.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
+        var node = new ProcessStartInfo("node") { RedirectStandardInput = true, RedirectStandardOutput = true };
+        node.ArgumentList.Add("-e");
+        node.ArgumentList.Add(@"const p = JSON.parse(require('fs').readFileSync(0, 'utf8')), said = [];
+            const find = (k, v) => p.els.find(e => e[k] == v) || null;
+            Object.assign(globalThis, { window: globalThis, alert: m => said.push(m), confirm: m => (said.push(m), true),
+              document: { getElementById: id => find('id', id), getElementsByTagName: t => p.els.filter(e => e.tag == t) } });
+            for (const e of p.els) if (e.id) globalThis[e.id] = e;
+            (0, eval)(p.script);
+            const run = e => Function(e.onclick).call(e);
+            for (const n of p.ticks) { find('name', n).checked = true; run(find('name', n)); }
+            console.log(JSON.stringify({ posts: run(find('name', p.button)) !== false, said: said.join(' | '), els: p.els }));");
+        using var process = Process.Start(node);
+        process.StandardInput.Write(System.Text.Json.JsonSerializer.Serialize(new { els, script, ticks, button }));
+        process.StandardInput.Close();
+        var result = System.Text.Json.JsonDocument.Parse(process.StandardOutput.ReadToEnd()).RootElement;
+        var after = result.GetProperty("els").EnumerateArray().Where(e => e.GetProperty("name").GetString() != "").ToList();
+        var posted = result.GetProperty("posts").GetBoolean();
+        if (posted)
+            Post(button, after.Where(e => e.GetProperty("type").GetString() is "checkbox" or "hidden")
+                .Select(e => (e.GetProperty("name").GetString(), e.GetProperty("type").GetString() == "hidden" ? e.GetProperty("value").ToString() : e.GetProperty("checked").GetBoolean() ? "on" : null))
+                .Concat(fields).ToArray());
+        return (posted, result.GetProperty("said").GetString(), after.GroupBy(e => e.GetProperty("name").GetString()).ToDictionary(g => g.Key, g => g.First().GetProperty("className").GetString()));
+    }
 
     string Send(HttpRequestMessage request)
     {

@@ -54,7 +54,7 @@ public class ComputersTests
         Browser.Scalar(customer, "delete from TUninstallation where UNINSTALLATION_PRODUCT_ID = $1 and UNINSTALLATION_ADMIN_ID = $2", product, admin);
 
     // The newest mail of the SMTP stand-in holding the text, headers and decoded body.
-    static string Mail(int customer, string text)
+    internal static string Mail(int customer, string text)
     {
         foreach (var file in Directory.GetFiles(Path.Combine(Root, "run/site" + customer + "/mail")).OrderByDescending(f => f))
         {
@@ -183,7 +183,8 @@ public class ComputersTests
         {
             var b = Product("admin", 1, "ProductID=7&Type=0&Allowed=0");
             var row = Row(b, "PC-USER1");
-            b.Post(P + "Button_Uninstall", (row + "chkSelect", "on"), (row + "Note", "No licence for the browser"));
+            Assert.Contains("Class=\"hiddenItem\"", Regex.Match(b.Html, "<textarea[^>]*\"" + Regex.Escape(row) + "Note\"[^>]*>").Value);
+            Assert.Equal("visibleItem", b.Click(P + "Button_Uninstall", new[] { row + "chkSelect" }, (row + "Note", "No licence for the browser")).classes[row + "Note"]);
             Assert.Contains("Request sent", Text(b));
             Assert.Equal(0, Type(1, 3, 7, 1));
             var mail = Mail(1, "No licence for the browser");
@@ -209,16 +210,17 @@ public class ComputersTests
     {
         try
         {
-            var b = Product("deputy", 3, "ProductID=7&Type=100&Allowed=3");
-            b.Post(P + "Button_Uninstall", (Row(b, "PC-USER1") + "chkSelect", "on"));
+            var b = Product("head", 3, "ProductID=11&Type=100&Allowed=2");
+            Assert.Equal("Select at least one row.", b.Click(P + "Button_Uninstall", new string[0]).said);   // and no post
+            b.Click(P + "Button_Uninstall", new[] { Row(b, "PC-HEAD01") + "chkSelect", Row(b, "PC-USER1") + "chkSelect" });
             Assert.Contains("Uninstall request: check the selected products and press Send.", Text(b));
-            Assert.Contains("PC-USER1", Text(b));
-            Assert.Equal(-1, Type(3, 3, 7, 5));
-            b.Post(P + "Button_Uninstall");
+            Assert.Equal(-1, Type(3, 3, 11, 2));
+            Assert.True(b.Click(P + "Button_Uninstall", new string[0]).posted);
             Assert.Contains("Request sent", Text(b));
-            Assert.Equal(66560, Type(3, 3, 7, 5));
+            Assert.Equal(66564, Type(3, 2, 11, 2));
+            Assert.Equal(66564, Type(3, 3, 11, 2));
         }
-        finally { Delete(3, 7, 5); }
+        finally { Delete(3, 11, 2); }
     }
 
     [Fact]
@@ -229,10 +231,10 @@ public class ComputersTests
             var b = Product("deputy", 3, "ProductID=7&Type=100&Allowed=3");
             b.Post(P + "Button_Legalize");
             Assert.DoesNotContain("Legalization approver", Text(b));
-            b.Post(P + "Button_Legalize", (Row(b, "PC-USER1") + "chkSelect", "on"));
+            b.Click(P + "Button_Legalize", new[] { Row(b, "PC-USER1") + "chkSelect" });
             Assert.Contains("Legalization request: check the selected products, choose the approver and press Send.", Text(b));
             Assert.Contains("<option value=\"1\">alice.novak@example.com</option>", b.Html);
-            b.Post(P + "Button_Legalize", (Row(b, "PC-USER1") + "Note", "Needed for testing web pages"));
+            Assert.True(b.Click(P + "Button_Legalize", new string[0], (Row(b, "PC-USER1") + "Note", "Needed for testing web pages")).posted);
             Assert.Contains("Request sent", Text(b));
             Assert.Equal(2, Type(3, 3, 7, 5));
             var mail = Mail(3, "Needed for testing web pages");
@@ -253,7 +255,7 @@ public class ComputersTests
             Assert.StartsWith("/Computers.aspx?ProductID=6", b.Url);
             Assert.Contains("Legalization approval: choose Uninstall or Legalize for each product and press Send.", Text(b));
             Assert.Contains("Packing tool for the project Allowed Leg. 06.05.2024 07:08 Kral Diana", Text(b));
-            b.Post(P + "Button_Send", (Row(b, "PC-USER1") + "RadioLegUninst", "0"), (Row(b, "PC-USER2") + "RadioLegUninst", "2"));
+            Assert.True(b.Click(P + "Button_Send", new string[0], (Row(b, "PC-USER1") + "RadioLegUninst", "0"), (Row(b, "PC-USER2") + "RadioLegUninst", "2")).posted);
             Assert.Contains("Request sent", Text(b));
             Assert.Equal(66564, Type(3, 3, 6, 5));
             Assert.Equal(65542, Type(3, 5, 6, 5));
