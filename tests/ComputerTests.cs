@@ -68,6 +68,7 @@ public class ComputerTests
         Assert.Contains("Error: Unauthorized request", b.Text);
         Assert.DoesNotContain("PC-USER2", b.Html);
         Assert.DoesNotContain("Intel Core i5-9500", b.Html);
+        Assert.DoesNotContain(P + "Button_Export\"", b.Html);   // its file would hold PC-USER2's software
     }
 
     [Fact]
@@ -126,12 +127,14 @@ public class ComputerTests
     {
         var b = SignIn("pcowner");
         b.Get("Computer.aspx?ID=21");
-        b.Post(P + "Button_Uninstall", (Box(b, "uTorrent 3.6"), "on"));
+        b.Click(P + "Button_Uninstall", new[] { Box(b, "uTorrent 3.6"), Box(b, "WinRAR 6.24") });
         Assert.DoesNotContain("7-Zip 22.01", b.Text);
         Assert.Equal("Služby koncových zariadení. Odinštalácia neautorizovaného SW",
             Browser.Scalar(13, "select UNINSTALLATION_NOTE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 9"));
-        Assert.Contains(Directory.GetFiles(RunFolder("site13/sdrequests")).Select(File.ReadAllText),
-            r => r.Contains("Type: R") && r.Contains("Produkt - uTorrent 3.6") && r.Contains("PC-PASSPORT"));
+        Assert.Equal(0, Browser.Scalar(13, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 15"));
+        var requests = Directory.GetFiles(RunFolder("site13/sdrequests")).Select(File.ReadAllText).Where(r => r.Contains("PC-PASSPORT"));
+        Assert.Contains(requests, r => r.Contains("Type: R") && r.Contains("Produkt - uTorrent 3.6"));
+        Assert.Contains(requests, r => r.Contains("Produkt - WinRAR 6.24"));
     }
 
     [Fact]
@@ -143,6 +146,7 @@ public class ComputerTests
         Assert.DoesNotContain("7-Zip 22.01", b.Text);
         Assert.StartsWith("Legalizacia autorizovaného neprideleného SW",
             (string)Browser.Scalar(13, "select UNINSTALLATION_DESCRIPTION from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 13"));
+        Assert.Equal(2, Browser.Scalar(13, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 13"));
     }
 
     [Fact]
@@ -167,12 +171,12 @@ public class ComputerTests
     {
         var b = SignIn("pcowner", 3);
         b.Get("Computer.aspx?ID=21");
-        b.Post(P + "Button_Uninstall", (Box(b, "uTorrent 3.6"), "on"), (Box(b, "WinRAR 6.24"), "on"));
+        b.Click(P + "Button_Uninstall", new[] { Box(b, "uTorrent 3.6"), Box(b, "WinRAR 6.24") });
         Assert.Contains("Request for this computer", b.Text);
         Assert.Contains("WinRAR 6.24", b.Text);
         Assert.DoesNotContain("Adobe Photoshop 2023", b.Text);
         Assert.Equal(0L, Browser.Scalar(3, "select count(*) from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID in (9, 15)"));
-        b.Post(P + "Button_Uninstall");
+        Assert.True(b.Click(P + "Button_Uninstall", new string[0]).posted);
         Assert.Contains("Request sent", b.Text);
         // disallowed uTorrent: uninstall sent (1024 | 65536); allowed WinRAR also has the business flag 4
         Assert.Equal("9:66560 15:66564", Browser.Scalar(3, "select string_agg(UNINSTALLATION_PRODUCT_ID || ':' || UNINSTALLATION_TYPE, ' ' order by UNINSTALLATION_PRODUCT_ID) from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_TYPE & 2 = 0"));
@@ -183,14 +187,47 @@ public class ComputerTests
     {
         var b = SignIn("pcowner", 3);
         b.Get("Computer.aspx?ID=21");
-        b.Post(P + "Button_Legalize", (Box(b, "Adobe Photoshop 2023"), "on"));
+        b.Click(P + "Button_Legalize", new[] { Box(b, "Adobe Photoshop 2023") });
         Assert.Contains("<option value=\"alice.novak@example.com\">", b.Html);
-        b.Post(P + "Button_Legalize");
+        Assert.True(b.Click(P + "Button_Legalize", new string[0]).posted);
         Assert.Contains("Request sent", b.Text);
         Assert.Equal(2, Browser.Scalar(3, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 13"));
         var mails = Directory.GetFiles(RunFolder("site3/mail")).Select(File.ReadAllText).Where(m => m.Contains("\nTo: alice.novak@example.com"))
             .Select(m => Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(m.Substring(m.IndexOf("\n\n")), "\\s", ""))));
         Assert.Contains(mails, m => m.Contains("value=\"PC-PASSPORT\"") && m.Contains("Adobe Photoshop 2023"));
+    }
+
+    [Fact]
+    public void Customer1UninstallMailsTheServiceDesk()
+    {
+        try
+        {
+            var b = SignIn("pcowner", 1);
+            b.Get("Computer.aspx?ID=21");
+            string autocad = Box(b, "AutoCAD 2022"), visio = Box(b, "Microsoft Visio Professional 2019"), note = "chkSelect";
+            var click = b.Click(P + "Button_Uninstall", new[] { autocad, visio },
+                (autocad.Replace(note, "Note"), "No drawings here"), (visio.Replace(note, "Note"), "Diagrams are done online"));
+            Assert.Equal("visibleItem", click.classes[autocad.Replace(note, "Note")]);
+            Assert.Contains("Request sent", b.Text);
+            Assert.Equal("No drawings here Diagrams are done online", Browser.Scalar(1, "select string_agg(UNINSTALLATION_NOTE, ' ' order by UNINSTALLATION_PRODUCT_ID desc) from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_TYPE = 0"));
+            Assert.Contains("%SUMMARY=Odinstalace SW na žádost uživatele na PC PC-PASSPORT", ComputersTests.Mail(1, "\r\nDiagrams are done online"));
+        }
+        finally { Browser.Scalar(1, "delete from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21"); }
+    }
+
+    [Fact]
+    public void Customer1LegalizeMailsTheServiceDesk()
+    {
+        try
+        {
+            var b = SignIn("pcowner", 1);
+            b.Get("Computer.aspx?ID=21");
+            b.Click(P + "Button_Legalize", new[] { Box(b, "AutoCAD 2022") }, (Box(b, "AutoCAD 2022").Replace("chkSelect", "Note"), "Drawings for the new building"));
+            Assert.Contains("Request sent", b.Text);
+            Assert.Equal(2, Browser.Scalar(1, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 8"));
+            Assert.Contains("%SUMMARY=AutoCAD 2022 na PC PC-PASSPORT", ComputersTests.Mail(1, "Drawings for the new building"));
+        }
+        finally { Browser.Scalar(1, "delete from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21"); }
     }
 
     [Fact]

@@ -42,7 +42,7 @@ public class ProductsTests
     {
         var b = Open("admin", 13, "Products.aspx?Type=0&NoFilter=1&MenuItemID=3");
         var rows = Rows(b);
-        Assert.Equal(14, rows.Length);
+        Assert.Equal(15, rows.Length);
         Assert.Equal("Product Publisher Category Found Licensed Required To legalize To uninstall", rows[0]);
         Assert.Contains("Microsoft Office Professional Plus 2019 Microsoft Corporation Office 5 4 1 1 0", rows);
         // licensed = 0 licences + 1 install on a downgrade licence: numbers are added, not joined
@@ -56,7 +56,7 @@ public class ProductsTests
     {
         var b = Open("admin", 3, "Products.aspx?Type=0&NoFilter=1");
         var rows = Rows(b);
-        Assert.Contains("Report by products (Total: 12 / A:5 / D:7)", b.Text);
+        Assert.Contains("Report by products (Total: 13 / A:5 / D:8)", b.Text);
         Assert.Contains("Mozilla Firefox 120.0 Mozilla Internet 3 0 3 0 0 Disallowed_3", rows);
         Assert.Contains(rows, r => r.StartsWith("WinRAR 6.24 win.rar GmbH Utilities 3 0 0") && r.EndsWith(" Allowed"));
         Assert.DoesNotContain(rows, r => r.Contains("Windows 10"));   // hidden profile
@@ -174,7 +174,7 @@ public class ProductsTests
         foreach (var sort in sorts)
         {
             b.Post(null, ("__EVENTTARGET", Grid), ("__EVENTARGUMENT", sort));
-            Assert.Equal(14, Rows(b).Length);
+            Assert.Equal(15, Rows(b).Length);
             if (sort == "Sort$PRODUCT")
                 Assert.StartsWith("7-Zip", Rows(b)[1]);
             if (sort == "Sort$FOUND")
@@ -195,7 +195,7 @@ public class ProductsTests
         var b = Open("admin", 3, "Products.aspx?Type=0&NoFilter=1");
         b.Post("ctl00$ContentPlaceHolder1$Button_Export");
         Assert.Equal("attachment; filename=software.xls", b.Response.Content.Headers.GetValues("content-disposition").Single());
-        Assert.Contains("Report by products (Total: 12 / A:5 / D:7)", b.Html);
+        Assert.Contains("Report by products (Total: 13 / A:5 / D:8)", b.Html);
         Assert.Contains(">Product</th>", b.Html);
         Assert.Contains("Mozilla Firefox 120.0", b.Html);
         Assert.DoesNotContain("<a ", b.Html);

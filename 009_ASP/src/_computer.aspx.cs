@@ -332,6 +332,7 @@ public partial class Computer : BasePage
         GridView1.Visible = false;
         GridView2.Visible = false;
         Button_Export_Hardware.Visible = false;
+        Button_Export.Visible = false;
         computer_user_info.Visible = false;
       }
     }
@@ -1124,6 +1125,7 @@ public partial class Computer : BasePage
   protected void Elnovo_UninstallOrLegalize(bool bLegalize)
   {
     string strDateTimeLocal = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+    bool bSent = false;
 
     for (int i = 0; i < GridView1.Rows.Count; i++)
     {
@@ -1231,15 +1233,12 @@ public partial class Computer : BasePage
               int nUserName = GLOBAL.GetObjectInt(System.Web.HttpContext.Current.Session["UserID"]);
 
               string sQueryTmp = "insert into TUninstallation values (convert(datetime, '" + strDateTimeLocal + "', 120), " + nID + ", " + nProductID + ", " +
-                                  nUserName + ", 0, 0, 0, '" + sProduct.Replace("'", "''") + "', '" + sDescription.Replace("'", "''") + "', 0)";
+                                  nUserName + ", 0, " + (int)(bLegalize ? GLOBAL.UninstallationType.AUTHORIZED : GLOBAL.UninstallationType.UNINSTALL) + ", 0, '" + sProduct.Replace("'", "''") + "', '" + sDescription.Replace("'", "''") + "', 0)";
 
               GLOBAL.SqlExecute(sQueryTmp);
             }
 
-            GridView1.Visible = false;
-            GridView2.Visible = false;
-            LabelInformation.Visible = false;
-            table_computer_info.Visible = false;
+            bSent = true;
         }
         }
         else
@@ -1247,6 +1246,13 @@ public partial class Computer : BasePage
           Response.Write("Username is empty");
         }
       }
+    }
+    if (bSent)
+    {
+      GridView1.Visible = false;
+      GridView2.Visible = false;
+      LabelInformation.Visible = false;
+      table_computer_info.Visible = false;
     }
   }
 
@@ -1256,7 +1262,7 @@ public partial class Computer : BasePage
 		{
       Elnovo_UninstallOrLegalize(false);      
     }
-    if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.OBRAREL) // OBRAREL
+    if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.OBRAREL || GLOBAL.m_nCustomer == (int)GLOBAL.Customer.QUAVOVEX) // OBRAREL, QUAVOVEX
     {
       SendRequest(true, false);
     }
@@ -1269,7 +1275,7 @@ public partial class Computer : BasePage
       Elnovo_UninstallOrLegalize(true);      
     }
 
-    if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.OBRAREL) // OBRAREL
+    if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.OBRAREL || GLOBAL.m_nCustomer == (int)GLOBAL.Customer.QUAVOVEX) // OBRAREL, QUAVOVEX
     {
       SendRequest(false, true);
     }
