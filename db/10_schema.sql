@@ -436,12 +436,13 @@ create view vSwProfileDisallowed as
        join TSwProfileShare on SWPROFILESHARE_SWPROFILE_ID = SWPROFILE_ID
   where (SWPROFILE_FLAGS & 16) > 0;
 
--- one row per installed product x computer, without hidden products (profile 0x40) and without
+-- one row per installed product x computer (customer 13's reports: hidden products too), without
 -- members of a suite that is installed on the same computer.
 -- ALLOWED: 2 licensed (licence shared to the computer or its user, macro pack, downgrade, unlimited),
--- 4 allowed + disable uninstall, 5 allowed, 1 disallowed, 0 unlicensed (as the computer page's SW grid).
+-- 4 allowed + disable uninstall, 5 allowed or free (licensing 2) in an active basic / authorized
+-- profile (0x20 / 0x80, whatever its shares), 1 disallowed, 0 unlicensed (as the computer page's SW grid).
 -- LICENSED: '-' licence not required, '1' licensed, '0' not.
-create view vCompliance as
+create view vElnovoCompliance as
 select c.COMPUTER_ID, c.COMPUTER_AUDITING, c.COMPUTER_NAME, d.DOMAIN_NAME, c.COMPUTER_NUMBER, c.COMPUTER_MODEL,
        c.COMPUTER_PRODUCTNUMBER, c.COMPUTER_ITEM1, c.COMPUTER_ITEM2, c.COMPUTER_ITEM3, c.COMPUTER_ITEM4, c.COMPUTER_NOTE,
        (select max(s.SCAN_DATE) from TScan s where s.SCAN_COMPUTER_ID = c.COMPUTER_ID) as SCAN_DATE,
@@ -449,6 +450,10 @@ select c.COMPUTER_ID, c.COMPUTER_AUDITING, c.COMPUTER_NAME, d.DOMAIN_NAME, c.COM
        case when x.LIC then 2
             when (x.PFLAGS & 8) > 0 and (x.PFLAGS & 256) > 0 then 4
             when (x.PFLAGS & 8) > 0 then 5
+            when p.PRODUCT_LICENSING = 2
+                 and exists (select 1 from TSwProfile sp join TSwProfileContent sc on sc.SWPROFILECONTENT_SWPROFILE_ID = sp.SWPROFILE_ID
+                             where (sp.SWPROFILE_FLAGS & 1) = 1 and (sp.SWPROFILE_FLAGS & 160) > 0
+                               and sc.SWPROFILECONTENT_PRODUCT_ID = p.PRODUCT_ID) then 5
             when (x.PFLAGS & 16) > 0 then 1
             else 0 end as ALLOWED,
        case when (coalesce(pl.PRODUCTLICENSING_FLAGS, 0) & 2) = 2 then '-' when x.LIC then '1' else '0' end as LICENSED,
@@ -487,18 +492,19 @@ left join TProductCategory pc on pc.PRODUCTCATEGORY_ID = p.PRODUCT_CATEGORY
 left join TFileInst fi on fi.FILEINST_ID = x.PRODUCTINST_FILEINST_ID
 left join TFileHeader fh on fh.FILEHEADER_ID = fi.FILEINST_FILEHEADER_ID
 left join TFilePath fp on fp.FILEPATH_ID = fi.FILEINST_FILEPATH_ID
-where not exists (select 1 from TSwProfile sp join TSwProfileContent sc on sc.SWPROFILECONTENT_SWPROFILE_ID = sp.SWPROFILE_ID
-                  where (sp.SWPROFILE_FLAGS & 64) > 0 and sc.SWPROFILECONTENT_PRODUCT_ID = p.PRODUCT_ID)
-  and not exists (select 1 from TProductInst pp where pp.PRODUCTINST_PRODUCT_ID = p.PRODUCT_PACKAGE_ID
+where not exists (select 1 from TProductInst pp where pp.PRODUCTINST_PRODUCT_ID = p.PRODUCT_PACKAGE_ID
                     and pp.PRODUCTINST_COMPUTER_ID = c.COMPUTER_ID and pp.PRODUCTINST_ADDITION > 1);
 
--- the same rows for this customer's reports
-create view vElnovoCompliance as select * from vCompliance;
+-- the same rows without hidden products (profile 0x40)
+create view vCompliance as
+select * from vElnovoCompliance v
+where not exists (select 1 from TSwProfile sp join TSwProfileContent sc on sc.SWPROFILECONTENT_SWPROFILE_ID = sp.SWPROFILE_ID
+                  where (sp.SWPROFILE_FLAGS & 64) > 0 and sc.SWPROFILECONTENT_PRODUCT_ID = v.PRODUCT_ID);
 
 -- computers with a product that is not authorized (profile 0x80 / basic 0x20) and assigned
 -- (licensed with licensing 1, 3 or 4, or licensing 2 = free), as the computers report colours them
 create view vElnovoUncompliantComputers as
-select distinct v.COMPUTER_ID as UNCOMPLIANT_COMPUTER_ID from vElnovoCompliance v
+select distinct v.COMPUTER_ID as UNCOMPLIANT_COMPUTER_ID from vCompliance v
 where not (exists (select 1 from TSwProfile sp join TSwProfileContent sc on sc.SWPROFILECONTENT_SWPROFILE_ID = sp.SWPROFILE_ID
                    where (sp.SWPROFILE_FLAGS & 160) > 0 and sc.SWPROFILECONTENT_PRODUCT_ID = v.PRODUCT_ID)
            and ((v.ALLOWED = 2 and v.PRODUCT_LICENSING in (1, 3, 4)) or v.PRODUCT_LICENSING = 2));

@@ -141,6 +141,15 @@ public class ComputersTests
     }
 
     [Fact]
+    public void ProductReportOfCustomer13ListsTheComputersOfAHiddenProduct()
+    {
+        // Windows 10 (hidden profile) is found on 6 active computers in the products report
+        var b = Product("admin", 13, "ProductID=10&Type=0&Allowed=2");
+        Assert.Contains("(A:0 / D:6)", Text(b));
+        Assert.Contains("NB-DEPUTY DHIM20008 Kral Diana", Text(b));
+    }
+
+    [Fact]
     public void ProductReportOfCustomer3ShowsRequestsInsteadOfBoxes()
     {
         var b = Product("head", 3, "ProductID=13&Type=100&Allowed=1");

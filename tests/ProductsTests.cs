@@ -207,8 +207,12 @@ public class ProductsTests
         var b = Open("admin", 13, "ProductsComputers.aspx?MenuItemID=8");
         var rows = Rows(b);
         Assert.Equal(System.Convert.ToInt32(Browser.Scalar(13, "select count(*) from vCompliance where ALLOWED in (0, 1, 6)")) + 1, rows.Length);
-        Assert.Equal("NB-DEPUTY Kral Diana Finance Utilities Adobe Acrobat Reader DC 2023", rows[1]);
+        Assert.Equal("PC-PASSPORT Marek Olga Headquarters Graphics and design Adobe Photoshop 2023", rows[1]);
         Assert.Contains(rows, r => r.StartsWith("PC-USER1 Svoboda Ursula IT Department Internet uTorrent 3.6"));
+        // free products of the basic and authorized profiles are authorized: the list holds the uncompliant computers
+        Assert.DoesNotContain(rows, r => r.Contains("7-Zip") || r.Contains("Firefox") || r.Contains("Acrobat Reader"));
+        Assert.Equal(Browser.Scalar(13, "select string_agg(COMPUTER_NAME, ' ' order by COMPUTER_NAME) from TComputer, vElnovoUncompliantComputers where COMPUTER_ID = UNCOMPLIANT_COMPUTER_ID"),
+            string.Join(" ", rows.Skip(1).Select(r => r.Split(' ')[0]).Distinct()));
         Assert.DoesNotContain("HyperLink_Back", b.Html);
         Assert.DoesNotContain("LabelTitle", b.Html);
         Assert.Contains("onclick=\"myprint();\"", b.Html);
@@ -227,10 +231,10 @@ public class ProductsTests
     {
         var b = Open("admin", 13, "ProductsComputers.aspx?MenuItemID=8");
         b.Post(null, ("__EVENTTARGET", Grid), ("__EVENTARGUMENT", "Sort$PRODUCT1"));
-        Assert.EndsWith("Utilities 7-Zip 22.01", Rows(b)[1]);
+        Assert.EndsWith("Graphics and design Adobe Photoshop 2023", Rows(b)[2]);
         b.Post("ctl00$ContentPlaceHolder1$Button_Export");
         Assert.Equal("attachment; filename=software.xls", b.Response.Content.Headers.GetValues("content-disposition").Single());
-        Assert.Contains("NB-DEPUTY", b.Html);
+        Assert.Contains("PC-PASSPORT", b.Html);
         Assert.DoesNotContain("<a ", b.Html);
     }
 
