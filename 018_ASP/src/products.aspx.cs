@@ -544,7 +544,7 @@ public partial class Products : BasePage
 		int nPageSize = GridView1.PageSize;
 		// Puts every row on one page so the export contains all of them. The original page size is
 		// restored and the grid is rebound afterwards.
-		GridView1.PageSize = 10000;
+		GridView1.PageSize = 1000000;
 
 		GridView1.DataBind();
 
