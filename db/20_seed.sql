@@ -66,9 +66,12 @@ insert into TComputer values
   (5, 'PC-USER2', 'HIM10005', 'Dell OptiPlex 7070', 'JX1B2C5', 'Headquarters Ltd.', 'Brno', 'CC-111', 'A-0005', '', 'UID-0005', 3, 1, 1),
   (6, 'PC-USER2-OLD', 'HIM10006', 'HP Compaq 8200 Elite', 'CZC2001OLD', 'Headquarters Ltd.', 'Brno', 'CC-111', 'A-0006', 'Retired', 'UID-0006', 1, 2, 1),
   (7, 'PC-DISABLED', 'HIM10007', 'HP ProDesk 400 G5', 'CZC9001AB7', 'Headquarters Ltd.', 'Brno', 'CC-111', 'A-0007', '', 'UID-0007', 3, 1, 1),
-  (8, 'NB-DEPUTY', 'DHIM20008', 'Lenovo ThinkPad T14', 'PF2ABCD8', 'Headquarters Ltd.', 'Prague', 'CC-120', 'A-0008', '', 'UID-0008', 3, 1, 2);
+  (8, 'NB-DEPUTY', 'DHIM20008', 'Lenovo ThinkPad T14', 'PF2ABCD8', 'Finance Ltd.', 'Prague', 'CC-120', 'A-0008', '', 'UID-0008', 3, 1, 2);
 
 insert into TComputerShare values (1, 1), (2, 2), (3, 3), (4, 3), (5, 4), (6, 4), (7, 6), (8, 5);
+
+-- customer 1's company filter on the home page: company (TEL, from USER_ITEM1) -> COMPUTER_ITEM1 (HD)
+insert into JALBETIXSpolecnosti values ('Headquarters Ltd.', 'CC-100'), ('Finance Ltd.', 'CC-120');
 
 -- SCAN_RECOGNIZE 1 = waiting for recognizing (warning on the computer page)
 insert into TScan values
