@@ -380,6 +380,13 @@ create table DisableAccess (
   ID serial primary key
 );
 
+create table DisableUninstallation (
+  OJ citext not null,                       -- GROUP_IDENTIFIER
+  DISABLE int not null default 0,
+  INCLUDECHILD int not null default 0,
+  ID serial primary key
+);
+
 create table ITAM_hw (                      -- service-desk HW import ([interfaces-db].[dbo].[ITAM_hw])
   "him/dhim" citext primary key,            -- = COMPUTER_NUMBER
   sn citext not null,                       -- = COMPUTER_PRODUCTNUMBER
@@ -596,7 +603,12 @@ create function fGetGroupDisableAccess(nGroupID int) returns int language sql st
                            where a.DISABLE = 1 and (up.LVL = 0 or a.INCLUDECHILD = 1)) then 1 else 0 end
 $$;
 
--- no table behind it in this site: uninstallations are never disabled per group
-create function fGetGroupDisableUninstallation(nGroupID int) returns int language sql immutable as $$
-  select 0
+-- 1 when DisableUninstallation disables the group, or an ancestor with INCLUDECHILD = 1
+create function fGetGroupDisableUninstallation(nGroupID int) returns int language sql stable as $$
+  with recursive up(GROUP_IDENTIFIER, GROUP_PARENT_ID, LVL) as (
+    select GROUP_IDENTIFIER, GROUP_PARENT_ID, 0 from dbo.TGroup where GROUP_ID = nGroupID
+    union all
+    select g.GROUP_IDENTIFIER, g.GROUP_PARENT_ID, up.LVL + 1 from dbo.TGroup g join up on g.GROUP_ID = up.GROUP_PARENT_ID)
+  select case when exists (select 1 from up join dbo.DisableUninstallation a on a.OJ = up.GROUP_IDENTIFIER
+                           where a.DISABLE = 1 and (up.LVL = 0 or a.INCLUDECHILD = 1)) then 1 else 0 end
 $$;

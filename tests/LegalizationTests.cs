@@ -1,9 +1,11 @@
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
-// Customer 3: approvers per org unit, the access switch per unit, the landing page, help.
-// The tests change only the rows of units OJ900/OJ901 and users legal1/legal2 (db/35_legalization.sql).
+// Customer 3: approvers per org unit, the access and uninstallation switches per unit, the landing page, help.
+// The tests change only the rows of units OJ900/OJ901 and users legal1/legal2 (db/35_legalization.sql)
+// and the DisableUninstallation table, empty in the seed.
 public class LegalizationTests
 {
     const string P = "ctl00$ContentPlaceHolder1$";
@@ -23,7 +25,7 @@ public class LegalizationTests
 
     static long Count(string sql, params object[] args) => (long)Browser.Scalar(3, sql, args);
 
-    static void Reset() => Browser.Scalar(3, "delete from LEGALIZATION where OJ in ('OJ900', 'OJ901'); delete from DisableAccess where OJ in ('OJ900', 'OJ901')");
+    static void Reset() => Browser.Scalar(3, "delete from LEGALIZATION where OJ in ('OJ900', 'OJ901'); delete from DisableAccess where OJ in ('OJ900', 'OJ901'); delete from DisableUninstallation");
 
 
     static Browser Page(string path, string login = "admin")
@@ -131,6 +133,54 @@ public class LegalizationTests
         Assert.Equal("/Default.aspx", Page("Default.aspx", "legal2").Url);
         Browser.Scalar(3, "update DisableAccess set INCLUDECHILD = 1 where OJ = 'OJ900'");
         Assert.Equal("/NoAccess.aspx?Type=1", Page("Default.aspx", "legal2").Url);
+        Reset();
+    }
+
+    // Ticks ("on") or clears (null) the unit's boxes on the uninstallation switches page and saves.
+    static void DisableUninstallation(string unit, string disable, string children = null)
+    {
+        var b = Page("DisableUninstallation.aspx");
+        b.Post(P + "Button_Save", (Row(b, unit) + "chkSelect", disable), (Row(b, unit) + "chkIncludeChild", children));
+    }
+
+    // The uninstall controls head sees in a new session: on the Microsoft Teams list reached from his
+    // products report, then on the passport of his PC-HEAD01.
+    static string HeadSees()
+    {
+        var b = Page("Products.aspx?Type=100&NoFilter=1", "head");
+        string controls() => string.Join(" ", Regex.Matches(b.Html, "name=\"[^\"]*\\$(Button_Uninstall|Button_Legalize|chkSelect)\"").Select(m => m.Groups[1].Value).Distinct());
+        b.Get("Computers.aspx?ProductID=11&Type=100&Allowed=2");
+        var list = controls();
+        b.Get("Computer.aspx?ID=2");
+        return list + " | " + controls();
+    }
+
+    [Fact]
+    public void DisablingUninstallationsStoresTheUnitsSwitch()
+    {
+        Reset();
+        var b = Linked("DisableUninstallation");
+        Assert.Equal("/DisableUninstallation.aspx", b.Url);
+        b.Post(P + "Button_Save", (Row(b, "OJ110") + "chkSelect", "on"));
+        Assert.Equal(1, Count("select count(*) from DisableUninstallation where OJ = 'OJ110' and DISABLE = 1 and INCLUDECHILD = 0"));
+        Assert.Equal(1, Count("select count(*) from DisableUninstallation where DISABLE = 1"));
+        Assert.Contains("name=\"" + Row(b, "OJ110") + "chkSelect\" checked", b.Html);
+        Reset();
+    }
+
+    [Fact]
+    public void DisabledUninstallationsHideTheButtonsOfTheUnitAndWithIncludeChildrenOfItsChildren()
+    {
+        const string shown = "chkSelect Button_Uninstall Button_Legalize | Button_Uninstall Button_Legalize chkSelect", hidden = " | Button_Legalize";
+        Reset();
+        DisableUninstallation("OJ110", "on");
+        Assert.Equal(hidden, HeadSees());
+        DisableUninstallation("OJ110", null);
+        Assert.Equal(shown, HeadSees());
+        DisableUninstallation("OJ100", "on", "on");
+        Assert.Equal(hidden, HeadSees());
+        DisableUninstallation("OJ100", "on");
+        Assert.Equal(shown, HeadSees());
         Reset();
     }
 

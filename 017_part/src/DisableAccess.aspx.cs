@@ -9,6 +9,9 @@ using System.Web.UI.HtmlControls;
 
 public partial class DisableAccess : BasePage
 {
+    // DisableUninstallation.aspx inherits this class too; each page keeps its switches in the table named as the page.
+    string Table { get { return System.IO.Path.GetFileNameWithoutExtension(AppRelativeVirtualPath); } }
+
     protected void Page_Load(object sender, EventArgs e)
 	{
         if (!IsPostBack)
@@ -16,9 +19,9 @@ public partial class DisableAccess : BasePage
             // The union lists units with stored settings first-half and all remaining units with
             // both flags at 0, so every unit appears once.
             string sql = ""
-            + " select distinct [ID], GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], DISABLE, INCLUDECHILD from TGroup inner join DisableAccess on OJ = GROUP_IDENTIFIER"
+            + " select distinct [ID], GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], DISABLE, INCLUDECHILD from TGroup inner join " + Table + " on OJ = GROUP_IDENTIFIER"
             + " union"
-            + " select distinct NULL, GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], 0, 0 from TGroup where GROUP_IDENTIFIER not in (select distinct OJ from DisableAccess)"
+            + " select distinct NULL, GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], 0, 0 from TGroup where GROUP_IDENTIFIER not in (select distinct OJ from " + Table + ")"
             + " order by 'Struktura', 'OJC'";
 
             ObjectDataSource1.SelectParameters.Add("sQuery", sql);
@@ -45,14 +48,14 @@ public partial class DisableAccess : BasePage
                 long id;
                 if (long.TryParse(lbl_Id.Text, out id))
                 {
-                    GLOBAL.SqlExecute("update DisableAccess set DISABLE = " + ((chk_dis.Checked == true) ? "1" : "0") + ",INCLUDECHILD = " + ((chk_incchild.Checked == true) ? "1" : "0") + " where ID = " + id + "");
+                    GLOBAL.SqlExecute("update " + Table + " set DISABLE = " + ((chk_dis.Checked == true) ? "1" : "0") + ",INCLUDECHILD = " + ((chk_incchild.Checked == true) ? "1" : "0") + " where ID = " + id + "");
                 }
             }
             else
             {
                 // The unit number is the only text value; single quotes are doubled so it stays
                 // inside the SQL string literal.
-                GLOBAL.SqlExecute("insert into DisableAccess select '" + lbl_Number.Text.Replace("'", "''") + "'," + ((chk_dis.Checked == true) ? "1" : "0") + "," + ((chk_incchild.Checked == true) ? "1" : "0") + "");
+                GLOBAL.SqlExecute("insert into " + Table + " select '" + lbl_Number.Text.Replace("'", "''") + "'," + ((chk_dis.Checked == true) ? "1" : "0") + "," + ((chk_incchild.Checked == true) ? "1" : "0") + "");
             }
         }
         if (ok == true)
