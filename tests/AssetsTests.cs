@@ -29,11 +29,15 @@ public class AssetsTests
     }
 
     [Fact]
-    public void PostbackDoesNotDoubleTheColumns()
+    public void HeaderClickSortsTheRowsAndTheSecondReverses()
     {
         var b = Assets("user1");
+        Assert.True(b.Html.IndexOf("Samsung Galaxy A54") < b.Html.IndexOf("Dell U2720Q"));
         b.Post(null, ("__EVENTTARGET", "ctl00$ContentPlaceHolder1$GridView1"), ("__EVENTARGUMENT", "Sort$Model"));
-        Assert.Equal(7, Headers(b));
+        Assert.Equal(7, Headers(b));   // the postback does not double the columns
+        Assert.True(b.Html.IndexOf("Dell U2720Q") < b.Html.IndexOf("Samsung Galaxy A54"));
+        b.Post(null, ("__EVENTTARGET", "ctl00$ContentPlaceHolder1$GridView1"), ("__EVENTARGUMENT", "Sort$Model"));
+        Assert.True(b.Html.IndexOf("Samsung Galaxy A54") < b.Html.IndexOf("Dell U2720Q"));
     }
 
     [Fact]

@@ -97,7 +97,9 @@ public class LegalizationTests
         Reset();
         Browser.Scalar(3, "insert into LEGALIZATION values ('1900', 'OJ900'), ('1901', 'OJ901')");
         var b = Page("Legalization.aspx");
-        b.Post(P + "Button_Delete", (Row(b, "OJ900", "1900") + "chkSelect", "on"));
+        // OJ120 has no approver (no row to delete) and comes before OJ900
+        b.Post(P + "Button_Delete", (Row(b, "OJ120", "") + "chkSelect", "on"), (Row(b, "OJ900", "1900") + "chkSelect", "on"));
+        Assert.Equal("/Legalization.aspx", b.Url);
         Assert.Equal(0, Count("select count(*) from LEGALIZATION where OJ = 'OJ900'"));
         Assert.Equal(1, Count("select count(*) from LEGALIZATION where OJ = 'OJ901'"));
         Assert.Equal(1, Count("select count(*) from LEGALIZATION where OJ = 'OJ100'"));

@@ -6,9 +6,9 @@ public class LicenseShareTests
     const string Grid = "ctl00$ContentPlaceHolder1$GridView1";
 
     // The home page's lookup (admin, Settings > Look up computer) finds a computer; its two buttons open the shares.
-    static Browser Found(string computer)
+    static Browser Found(string computer, int customer = 13)
     {
-        var b = new Browser("admin");
+        var b = new Browser("admin", customer);
         b.Get("Default.aspx?Type=1&MenuItemID=4");
         b.Post("ctl00$ContentPlaceHolder1$Button_LookupComputer", ("ctl00$ContentPlaceHolder1$LookupText", computer));
         return b;
@@ -38,6 +38,15 @@ public class LicenseShareTests
         Assert.Contains("Ursula Svoboda", b.Text);
         Assert.Contains("AutoCAD 2022", b.Text);
         Assert.DoesNotContain("Microsoft Office", b.Text);
+    }
+
+    [Fact]
+    public void Customer1UserButtonOpensTheUserOfThePickedComputer()
+    {
+        var b = Found("PC-USER1", 1);   // customer 1's list holds computers, not users
+        b.Post("ctl00$ContentPlaceHolder1$Button_ShowLicenseShareUsers");
+        Assert.Equal("/LicenseShare.aspx?UserID=3", b.Url);
+        Assert.Contains("AutoCAD 2022", b.Text);
     }
 
     [Fact]

@@ -132,7 +132,9 @@ public partial class Legalization : BasePage
             {
                 Label ID = (Label)gFormRow.FindControl("ID");
 
-                GLOBAL.SqlExecute("delete from LEGALIZATION where ID = " + ParseRowId(ID.Text));
+                // An empty ID marks a unit that has no assignment: nothing to delete.
+                if (ID.Text.Length > 0)
+                    GLOBAL.SqlExecute("delete from LEGALIZATION where ID = " + ParseRowId(ID.Text));
             }
         }
 
@@ -143,7 +145,7 @@ public partial class Legalization : BasePage
     private static string ParseRowId(string sId)
     {
         // The ID goes through long parsing so only a plain integer reaches the SQL text, e.g. "
-        // 042 " becomes "42". Empty, non-numeric or out-of-range input throws instead.
+        // 042 " becomes "42". Non-numeric or out-of-range input throws instead; the callers skip an empty ID.
         return long.Parse(sId.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
     }
 

@@ -193,7 +193,13 @@ public class Assets : BasePage, System.Web.SessionState.IRequiresSessionState
 
     protected void Gridview1_Sorting(object sender, GridViewSortEventArgs e)
     {
-        // Rebinds the table built in Page_Load.
+        // Orders the table built in Page_Load by the column; a second click on the same column reverses it.
+        string sSort = "[" + e.SortExpression + "]";
+        sSort += (GLOBAL.GetObjectString(ViewState["Sort"]) == sSort) ? " DESC" : "";
+        ViewState["Sort"] = sSort;
+        DataView view = ((DataTable)GridView1.DataSource).DefaultView;
+        view.Sort = sSort;
+        GridView1.DataSource = view;
         GridView1.DataBind();
     }
 }

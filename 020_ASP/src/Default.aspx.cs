@@ -757,8 +757,22 @@ public partial class _Default : BasePage
 
     protected void Button_ShowLicenseShareUsers_Click(object sender, EventArgs e)
     {
-        Dictionary<string, string> mapUsers = (Dictionary<string, string>)ViewState["ResultsListUsers"];
-        int nID = GLOBAL.GetObjectInt(Convert.ToInt32(mapUsers[ResultsList.SelectedValue]));
+        int nID = 0;
+        if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
+        {
+            // The list holds computers here: the user of the picked one.
+            OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
+            OleDbCommand cmd = new OleDbCommand("select min(COMPUTERSHARE_USER_ID) from TComputerShare where COMPUTERSHARE_COMPUTER_ID = ?", conn);
+            cmd.Parameters.AddWithValue("?", GLOBAL.GetObjectInt(ResultsList.SelectedValue));
+            conn.Open();
+            nID = GLOBAL.GetObjectInt(cmd.ExecuteScalar());
+            conn.Close();
+        }
+        else
+        {
+            Dictionary<string, string> mapUsers = (Dictionary<string, string>)ViewState["ResultsListUsers"];
+            nID = GLOBAL.GetObjectInt(Convert.ToInt32(mapUsers[ResultsList.SelectedValue]));
+        }
 
         Response.Redirect("LicenseShare.aspx?UserID=" + nID.ToString());
     }
