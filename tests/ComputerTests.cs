@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -32,6 +31,9 @@ public class ComputerTests
         var m = Regex.Match(Row(b, product), "background-color:(#\\w+);\"><span id=\"[^\"]*ALLOWED[^\"]*\">([^<]*)<");
         return m.Groups[1].Value + " " + m.Groups[2].Value;
     }
+
+    // The reason box of the row whose selection box is given.
+    static string Note(string box) => box.Replace("chkSelect", "Note");
 
     static string RunFolder(string path) => Path.Combine(AppContext.BaseDirectory, "../../../../run", path);
 
@@ -192,9 +194,9 @@ public class ComputerTests
         Assert.True(b.Click(P + "Button_Legalize", new string[0]).posted);
         Assert.Contains("Request sent", b.Text);
         Assert.Equal(2, Browser.Scalar(3, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 13"));
-        var mails = Directory.GetFiles(RunFolder("site3/mail")).Select(File.ReadAllText).Where(m => m.Contains("\nTo: alice.novak@example.com"))
-            .Select(m => Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(m.Substring(m.IndexOf("\n\n")), "\\s", ""))));
-        Assert.Contains(mails, m => m.Contains("value=\"PC-PASSPORT\"") && m.Contains("Adobe Photoshop 2023"));
+        var mail = ComputersTests.Mail(3, "value=\"PC-PASSPORT\"");
+        Assert.Contains("To: alice.novak@example.com", mail);
+        Assert.Contains("Adobe Photoshop 2023", mail);
     }
 
     [Fact]
@@ -204,10 +206,9 @@ public class ComputerTests
         {
             var b = SignIn("pcowner", 1);
             b.Get("Computer.aspx?ID=21");
-            string autocad = Box(b, "AutoCAD 2022"), visio = Box(b, "Microsoft Visio Professional 2019"), note = "chkSelect";
-            var click = b.Click(P + "Button_Uninstall", new[] { autocad, visio },
-                (autocad.Replace(note, "Note"), "No drawings here"), (visio.Replace(note, "Note"), "Diagrams are done online"));
-            Assert.Equal("visibleItem", click.classes[autocad.Replace(note, "Note")]);
+            string autocad = Box(b, "AutoCAD 2022"), visio = Box(b, "Microsoft Visio Professional 2019");
+            var click = b.Click(P + "Button_Uninstall", new[] { autocad, visio }, (Note(autocad), "No drawings here"), (Note(visio), "Diagrams are done online"));
+            Assert.Equal("visibleItem", click.classes[Note(autocad)]);
             Assert.Contains("Request sent", b.Text);
             Assert.Equal("No drawings here Diagrams are done online", Browser.Scalar(1, "select string_agg(UNINSTALLATION_NOTE, ' ' order by UNINSTALLATION_PRODUCT_ID desc) from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_TYPE = 0"));
             Assert.Contains("%SUMMARY=Odinstalace SW na žádost uživatele na PC PC-PASSPORT", ComputersTests.Mail(1, "\r\nDiagrams are done online"));
@@ -222,7 +223,7 @@ public class ComputerTests
         {
             var b = SignIn("pcowner", 1);
             b.Get("Computer.aspx?ID=21");
-            b.Click(P + "Button_Legalize", new[] { Box(b, "AutoCAD 2022") }, (Box(b, "AutoCAD 2022").Replace("chkSelect", "Note"), "Drawings for the new building"));
+            b.Click(P + "Button_Legalize", new[] { Box(b, "AutoCAD 2022") }, (Note(Box(b, "AutoCAD 2022")), "Drawings for the new building"));
             Assert.Contains("Request sent", b.Text);
             Assert.Equal(2, Browser.Scalar(1, "select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = 21 and UNINSTALLATION_PRODUCT_ID = 8"));
             Assert.Contains("%SUMMARY=AutoCAD 2022 na PC PC-PASSPORT", ComputersTests.Mail(1, "Drawings for the new building"));
