@@ -269,9 +269,16 @@ public class ComputerTests
     {
         var b = new Browser("user1");
         b.Get("Computer.aspx?COMPUTER_NAME=pc-user1");
+        Assert.Equal("/Default.aspx", b.Url);   // signed in first, as for the ID
+        b.Post(P + "Button_ShowComputer");
+        b.Get("Computer.aspx?COMPUTER_NAME=pc-user1");
         Assert.Contains("value=\"PC-USER1\"", b.Html);
-        b.Get("Computer.aspx?COMPUTER_NAME=NO-SUCH-PC");
-        Assert.Contains("Error: Item not found", b.Text);
+        b.Get("Computer.aspx?COMPUTER_NAME=PC-USER2");
+        Assert.Contains("Error: Unauthorized request", b.Text);
+        Assert.DoesNotContain("Intel Core i5-9500", b.Html);
+        var a = new Browser("admin");
+        a.Get("Computer.aspx?COMPUTER_NAME=NO-SUCH-PC");
+        Assert.Contains("Error: Item not found", a.Text);
         var c = SignIn("user1", 3);
         c.Get("Computer.aspx?COMPUTER_NAME=PC-USER1");   // customer 3: only for admins
         Assert.EndsWith("/Default.aspx", c.Url);

@@ -57,7 +57,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
         }
 
         sUninstallation = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
-        if (sUninstallation.Length == 0)
+        if (sUninstallation.Length == 0 || GLOBAL.m_nCustomer != nCustomerPelneLio)
         {
             if (nIsHead == 0 && nAdmin == 0 && nIsCoordinator == 0 && nIsDelegate == 0) 
                 Response.Redirect("Default.aspx");
@@ -1224,7 +1224,8 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         {
                             string s = "update TUninstallation set UNINSTALLATION_TYPE = " + nAuditing.ToString() + ", UNINSTALLATION_NOTE = '" + sNoteSql + "' where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString()
                                 + " and UNINSTALLATION_ADMIN_ID = " + nUserID.ToString()
-                                + " and UNINSTALLATION_DATE = '" + sNoFilter.Replace("'", "''") + "'";
+                                + " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString()
+                                + (sNoFilter.Length > 0 ? " and UNINSTALLATION_DATE = '" + sNoFilter.Replace("'", "''") + "'" : "");
                             GLOBAL.SqlExecute(s);
                         }
                         if (nUninstallation == 0)
@@ -1291,6 +1292,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                                 if (Convert.ToInt32(ConfigurationManager.AppSettings["SendEmails"]) > 0)
                                 {
                                     string sUserLogin = "";
+                                    Session["AffectedUserUsernameAndCompany"] = "";
                                     cmd = new OleDbCommand("select top 1 TUser.* from TUser, TComputerShare where COMPUTERSHARE_USER_ID = USER_ID and COMPUTERSHARE_COMPUTER_ID = " + nComputerID.ToString(), cn);
                                     rdr = cmd.ExecuteReader();
                                     if (rdr.Read())

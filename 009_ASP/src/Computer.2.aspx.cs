@@ -175,7 +175,7 @@ public partial class Computer : Page
           // local path.
           if (page.FILENAME.StartsWith("\\\\"))
           {
-            this.TextBoxINVENTORY_NUMBER.Text = "file://" + page.FILENAME;
+            linkButton.PostBackUrl = "file://" + page.FILENAME;
             int index = page.FILENAME.LastIndexOf("\\");
             if (index >= 0)
             {

@@ -234,7 +234,7 @@ public partial class Computer : BasePage
       }
     }
  
-    if (!bEmbedded && GLOBAL.GetObjectInt(Session["UserStatus"]) == 0)
+    if ((!bEmbedded || isAdmin == 0) && GLOBAL.GetObjectInt(Session["UserStatus"]) == 0)
       Response.Redirect("Default.aspx");
 
     if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.CYRETIX) // CYRETIX
@@ -322,7 +322,7 @@ public partial class Computer : BasePage
       Response.ContentType = "application/ms-excel";
     }
 
-    if (isAdmin == 0 && isHead == 0 && isCoordinator == 0 && isDelegate == 0 && !bEmbedded)
+    if (isAdmin == 0 && isHead == 0 && isCoordinator == 0 && isDelegate == 0)
     {
       nComputerID = GLOBAL.GetObjectInt(HttpContext.Current.Session["ComputerID"]);
       if ((nComputerID > 0 && nComputerID != nID) || sIdentifier.Length > 0)
@@ -1486,7 +1486,7 @@ public partial class Computer : BasePage
     {
       if (bUninstall && sDescriptionUNINSTALL.Length > 0)
       {
-        bSuccess = SendIt(1, sEmail, sFullname, sDescriptionUNINSTALL, sCompany, "");        
+        bSuccess &= SendIt(1, sEmail, sFullname, sDescriptionUNINSTALL, sCompany, "");        
       }
     }
     if (GLOBAL.m_nCustomer == (int)GLOBAL.Customer.OBRAREL) // OBRAREL

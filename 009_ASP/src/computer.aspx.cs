@@ -18,12 +18,9 @@ public partial class Computer : System.Web.UI.Page
 			base.OnInit(e);
 			if (!IsPostBack)
 			{
-				if (Request.QueryString["id"] == null)
-				{
-					if (Session["Login"] == null)
-						Response.Redirect("employees.aspx");
-				}
-				else
+				if (Session["Login"] == null)
+					Response.Redirect("employees.aspx");
+				if (Request.QueryString["id"] != null)
 				{
 					table_computer_info1.Visible = false;
 					table_computer_info2.Visible = true;
@@ -86,12 +83,13 @@ public partial class Computer : System.Web.UI.Page
 												from o in dc.osystems.Where(o => o.os_id == c.os_id).DefaultIfEmpty()
 												from l in dc.locations.Where(l => l.loc_id == c.loc_id).DefaultIfEmpty()
 												where c.com_id == id
-												select new { c, s, d, u, b, m, p, r, h, v, o, l }).First();
+												select new { c, s, d, u, b, m, p, r, h, v, o, l }).FirstOrDefault();
+			if (q == null)
+				return;
 			LabelUserItem1.Text = q.u.us_fullname;
 			UserItem1.Text = q.d.dep_name;
 			Number.Text = Convert.ToString(q.c.com_number);
 			LabelUserItem2.Text = q.u.us_login;
-			UserItem2.Text = q.u.us_password;
 			Email.Text = q.u.us_email;
 			LabelUserItem3.Text = q.u.us_ipphone;
 			UserItem3.Text = q.u.us_intphone;

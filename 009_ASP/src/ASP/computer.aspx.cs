@@ -255,13 +255,12 @@ public partial class computer_aspx : Computer, IHttpHandler
         
         System.Web.UI.WebControls.TemplateField @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.TemplateField();
-        // The "+/-" column shows DEVICE_ADDITION but sorts by DEVICETYPE_NAME, the same key as the
-        // Type column. Clicking either header gives the same order.
+        // The "+/-" column shows and sorts by DEVICE_ADDITION.
         @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control104), null);
         @__ctrl.HeaderText = "+/-";
         // Every SortExpression must name a column the data source can sort on. A name it cannot
         // sort on fails only when that header is clicked.
-        @__ctrl.SortExpression = "DEVICETYPE_NAME";
+        @__ctrl.SortExpression = "DEVICE_ADDITION";
         return @__ctrl;
     }
     
