@@ -99,6 +99,26 @@ public class DelegationTests
     }
 
     [Fact]
+    public void AddShowsErrorWhenTheInsertFails()
+    {
+        string day = DateTime.Today.AddDays(360).ToString("yyyy-MM-dd");
+        Browser.Scalar(3, "alter table Delegation add constraint no_day check (DATE_FROM <> '" + day + "')");
+        try
+        {
+            var b = Open("head", "Delegation.aspx");
+            b.Post(P + "Button_LookupUser", (P + "Lookup", "cerny"));
+            Pick(b, "CalendarFrom", 360);
+            Pick(b, "CalendarTo", 365);
+            b.Post(P + "Button_Add");
+            Assert.Equal("Error", Error(b));
+        }
+        finally
+        {
+            Browser.Scalar(3, "alter table Delegation drop constraint no_day");
+        }
+    }
+
+    [Fact]
     public void LookupFindsNobody()
     {
         var b = Open("head", "Delegation.aspx");

@@ -276,10 +276,11 @@ public class GLOBAL
         return s;
     }
 
-    public static void SqlExecute(String sCmd)
+    public static Boolean SqlExecute(String sCmd)
     {
         // Each helper opens its own connection and swallows errors after logging them, so callers
-        // get 0, "" or an empty result instead of an exception.
+        // get 0, "" or an empty result instead of an exception. SqlExecute returns false then.
+        Boolean bRet = true;
         OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
         try
         {
@@ -294,6 +295,7 @@ public class GLOBAL
         }
         catch (Exception e)
         {
+            bRet = false;
             GLOBAL.LogMsg(Resource.Error + ": " + e.Message.ToString());
         }
         if (conn.State == ConnectionState.Open)
@@ -304,6 +306,7 @@ public class GLOBAL
         {
             LogMsg("Finished SqlExecute");
         }
+        return bRet;
     }
     /// <summary>
     /// The caller owns this connection: it must already be open and is neither opened nor closed
@@ -1757,7 +1760,11 @@ public class GLOBAL
         // Column order here is deputy, host, from, to, created. The insert has no column list, so
         // it depends on the table's column order.
         String sCmd = "insert into Delegation values ('" + sDeputy.Replace("'", "''") + "','" + sHost.Replace("'", "''") + "', convert(datetime, '" + sFrom + "', 120), convert(datetime, '" + sTo + "', 120), convert(datetime, '"+ sNow + "', 120))";
-        SqlExecute(sCmd);
+        if (!SqlExecute(sCmd))
+        {
+            sError = Resource.Error;
+            return false;
+        }
 
         return true;
 
