@@ -650,12 +650,6 @@ public class GLOBAL
         if (o != null)
         {
             String s = "select count(*) from " + sTable;
-            // For every table except TRole this leaves a dangling " where ", so the count query
-            // fails and the total shows as empty.
-            if (sTable != "TRole")
-            {
-                s += " where ";
-            }
             ((Label)o).Text = Resource.Total.ToUpper() + " " + GLOBAL.SqlGetString(s).ToString();
         }
     }
@@ -1091,10 +1085,9 @@ public class GLOBAL
 
         while (true)
         {
-            // The search restarts one character past the previous match start, not past its end.
-            // With overlapping input, such as "aa" in "aaa", the second match begins inside the
-            // first and the appended length goes negative.
-            idxPattern = original.IndexOf(pattern, idxPattern + 1, comparisonType);
+            // The search restarts past the end of the previous match, so overlapping input, such
+            // as "aa" in "aaa", replaces the first match and keeps the rest.
+            idxPattern = original.IndexOf(pattern, idxLast, comparisonType);
 
             if (idxPattern < 0)
             {
@@ -1164,12 +1157,12 @@ public class GLOBAL
         for (int i = 0; i < s.Length; i++)
         {
             char c = s[i];
-            // Characters above 255 become underscores before the mark test, so any letter that
-            // splits under FormD is removed as a whole, leaving no base letter behind.
-            if (c > 255)
-                c = '_';
+            // Marks are dropped first, then the other characters above 255 become underscores,
+            // so an accented letter keeps its base letter.
             if (CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark)
             {
+                if (c > 255)
+                    c = '_';
                 sb.Append(c);
             }
         }
