@@ -74,6 +74,7 @@ public class GLOBAL
 
 
     public static String m_sLogPath;
+    private static readonly Object m_lockLog = new Object();
     public static String m_sBlowFishDll;
     public static String m_sDatabase;
 
@@ -133,20 +134,25 @@ public class GLOBAL
 
         if (m_nCustomer == GLOBAL.CUSTOMER_ELNOVO)
         {
-            // Both maps are cleared and then reloaded. The item-label maps below are never
-            // cleared, and SqlGetIntStringMap skips keys already present, so renamed labels keep
-            // their old text until restart.
-            mapSwAuthorized.Clear();
+            // Each map is loaded into a new dictionary and then put in place of the shared one,
+            // so concurrent requests never read a map while it is cleared or filled.
+            Dictionary<int, int> map = new Dictionary<int, int>();
             string sCmd = "select SWPROFILECONTENT_PRODUCT_ID from TSwProfile, TSwProfileContent where SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL.ToString() + ") > 0";
-            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref mapSwAuthorized);
+            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref map);
+            mapSwAuthorized = map;
 
-            mapSwStandard.Clear();
+            map = new Dictionary<int, int>();
             sCmd = "select SWPROFILECONTENT_PRODUCT_ID from TSwProfile, TSwProfileContent where SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + GLOBAL.SWPROFILE_FLAGS_BASIC.ToString() + ") > 0";
-            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref mapSwStandard);
+            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref map);
+            mapSwStandard = map;
         }
 
-        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TComputer'", "ITEM_NUMBER", "ITEM_LABEL", ref mapComputerItems);
-        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TUser'", "ITEM_NUMBER", "ITEM_LABEL", ref mapUserItems);
+        Dictionary<int, String> mapItems = new Dictionary<int, String>();
+        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TComputer'", "ITEM_NUMBER", "ITEM_LABEL", ref mapItems);
+        mapComputerItems = mapItems;
+        mapItems = new Dictionary<int, String>();
+        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TUser'", "ITEM_NUMBER", "ITEM_LABEL", ref mapItems);
+        mapUserItems = mapItems;
 
         GLOBAL.LOGMSG("Init");
     }
@@ -190,11 +196,13 @@ public class GLOBAL
         sText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " - " + HttpContext.Current.Request.Url.ToString() + " - " + sText + " - [" + file + ": " + nline.ToString() + "]";
 
 
-        // The file is opened, appended to and closed on every call, with no locking between
-        // concurrent requests.
-        TextWriter outputWriter = new StreamWriter(m_sLogPath, true);
-        outputWriter.WriteLine(sText);
-        outputWriter.Close();
+        // The file is opened, appended to and closed on every call, one request at a time.
+        lock (m_lockLog)
+        {
+            TextWriter outputWriter = new StreamWriter(m_sLogPath, true);
+            outputWriter.WriteLine(sText);
+            outputWriter.Close();
+        }
     }
     public static int GetObjectInt(object obj)
     {
@@ -532,8 +540,9 @@ public class GLOBAL
             if (argument != null)
             {
                 // Only the first two letters of the Accept-Language header are used, so "cs-CZ,en"
-                // maps to cs-CZ. A header shorter than two characters throws here.
-                String sVariable = Convert.ToString(argument).Substring(0, 2);
+                // maps to cs-CZ. A shorter header is taken whole.
+                String sVariable = Convert.ToString(argument);
+                sVariable = sVariable.Substring(0, Math.Min(sVariable.Length, 2));
                 if (sVariable.Length > 0)
                 {
                     if (sVariable.ToUpper() == "CS")
@@ -1186,8 +1195,8 @@ public class GLOBAL
         }
 
         OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
-        // The connection opened here is not closed in this method. On error the exception reaches
-        // the caller.
+        // The connection opened here is closed once the rows are read. On error the exception
+        // reaches the caller.
         conn.Open();
 
         OleDbCommand sqlComm = new System.Data.OleDb.OleDbCommand(sQuery, conn);
@@ -1196,7 +1205,14 @@ public class GLOBAL
         sqlComm.CommandTimeout = 1000;
         da.SelectCommand = sqlComm;
         DataSet ds = new DataSet();
-        da.Fill(ds);
+        try
+        {
+            da.Fill(ds);
+        }
+        finally
+        {
+            conn.Close();
+        }
         if (GLOBAL.m_nLog == 2)
         {
             LogMsg("Finished GetList");
@@ -1219,7 +1235,14 @@ public class GLOBAL
         sqlComm.CommandTimeout = 1000;
         da.SelectCommand = sqlComm;
         DataSet ds = new DataSet();
-        da.Fill(ds);
+        try
+        {
+            da.Fill(ds);
+        }
+        finally
+        {
+            conn.Close();
+        }
 
         int n = ds.Tables[0].Rows.Count;
         for (int i = 0; i < n; i++)

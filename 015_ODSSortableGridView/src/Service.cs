@@ -82,12 +82,11 @@ public class Service : System.Web.Services.WebService
                 return sMessage;
             }
             MemoryStream st = new MemoryStream(f);
-            // FileMode.Create overwrites an existing file of the same name.
-            FileStream fs = new FileStream(sFilePath, FileMode.Create);
-            st.WriteTo(fs);
+            // FileMode.Create overwrites an existing file of the same name. The file is closed
+            // even when writing fails.
+            using (FileStream fs = new FileStream(sFilePath, FileMode.Create))
+                st.WriteTo(fs);
             st.Close();
-            fs.Close();
-            fs.Dispose();
             return "OK";
         }
         catch (Exception err)
@@ -213,6 +212,7 @@ public class Service : System.Web.Services.WebService
         catch (Exception err)
         {
             GLOBAL.LOGMSG(Resources.Resource.Error + ": " + err.Message.ToString());
+            sMess = "Error GetComputerCompliance: " + err.Message.ToString();
             if (AuditProConnection.State == System.Data.ConnectionState.Open)
             {
                 AuditProConnection.Close();
@@ -326,6 +326,7 @@ public class Service : System.Web.Services.WebService
         catch (Exception err)
         {
             GLOBAL.LOGMSG(Resources.Resource.Error + ": " + err.Message.ToString());
+            sMess = "Error GetComputerLicensesFileDefs: " + err.Message.ToString();
             if (AuditProConnection.State == System.Data.ConnectionState.Open)
             {
                 AuditProConnection.Close();

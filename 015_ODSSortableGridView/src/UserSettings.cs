@@ -24,8 +24,8 @@ public class UserSettings
 
     public static void ValidateItem(string sName, int nValue, string sValue, int nUserID)
     {
-        // Cookie storage needs no pre-created row.
-        if (UserSettings.m_nStorage == 1)
+        // Cookie storage needs no pre-created row, and user ID 0 is not persisted.
+        if (UserSettings.m_nStorage == 1 || nUserID == 0)
         {
             return;
         }
@@ -80,8 +80,7 @@ public class UserSettings
         ValidateItem(sProperty, 0, "", m_nUserID);
         if (UserSettings.m_nStorage == 0)
         {
-            // User ID 0 is not persisted in the database. ValidateItem above still runs first,
-            // though.
+            // User ID 0 is not persisted in the database; ValidateItem above adds no row for it.
             if (m_nUserID == 0)
             {
                 return;
