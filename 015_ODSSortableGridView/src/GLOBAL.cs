@@ -74,6 +74,7 @@ public class GLOBAL
 
 
     public static String m_sLogPath;
+    private static readonly Object m_lockLog = new Object();
     public static String m_sBlowFishDll;
     public static String m_sDatabase;
 
@@ -133,20 +134,25 @@ public class GLOBAL
 
         if (m_nCustomer == GLOBAL.CUSTOMER_ELNOVO)
         {
-            // Both maps are cleared and then reloaded. The item-label maps below are never
-            // cleared, and SqlGetIntStringMap skips keys already present, so renamed labels keep
-            // their old text until restart.
-            mapSwAuthorized.Clear();
+            // Each map is loaded into a new dictionary and then put in place of the shared one,
+            // so concurrent requests never read a map while it is cleared or filled.
+            Dictionary<int, int> map = new Dictionary<int, int>();
             string sCmd = "select SWPROFILECONTENT_PRODUCT_ID from TSwProfile, TSwProfileContent where SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL.ToString() + ") > 0";
-            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref mapSwAuthorized);
+            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref map);
+            mapSwAuthorized = map;
 
-            mapSwStandard.Clear();
+            map = new Dictionary<int, int>();
             sCmd = "select SWPROFILECONTENT_PRODUCT_ID from TSwProfile, TSwProfileContent where SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + GLOBAL.SWPROFILE_FLAGS_BASIC.ToString() + ") > 0";
-            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref mapSwStandard);
+            GLOBAL.SqlGetIntMap(sCmd, "SWPROFILECONTENT_PRODUCT_ID", "", ref map);
+            mapSwStandard = map;
         }
 
-        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TComputer'", "ITEM_NUMBER", "ITEM_LABEL", ref mapComputerItems);
-        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TUser'", "ITEM_NUMBER", "ITEM_LABEL", ref mapUserItems);
+        Dictionary<int, String> mapItems = new Dictionary<int, String>();
+        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TComputer'", "ITEM_NUMBER", "ITEM_LABEL", ref mapItems);
+        mapComputerItems = mapItems;
+        mapItems = new Dictionary<int, String>();
+        GLOBAL.SqlGetIntStringMap("select ITEM_NUMBER, ITEM_LABEL from TItem where ITEM_TABLE = 'TUser'", "ITEM_NUMBER", "ITEM_LABEL", ref mapItems);
+        mapUserItems = mapItems;
 
         GLOBAL.LOGMSG("Init");
     }
@@ -190,11 +196,13 @@ public class GLOBAL
         sText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " - " + HttpContext.Current.Request.Url.ToString() + " - " + sText + " - [" + file + ": " + nline.ToString() + "]";
 
 
-        // The file is opened, appended to and closed on every call, with no locking between
-        // concurrent requests.
-        TextWriter outputWriter = new StreamWriter(m_sLogPath, true);
-        outputWriter.WriteLine(sText);
-        outputWriter.Close();
+        // The file is opened, appended to and closed on every call, one request at a time.
+        lock (m_lockLog)
+        {
+            TextWriter outputWriter = new StreamWriter(m_sLogPath, true);
+            outputWriter.WriteLine(sText);
+            outputWriter.Close();
+        }
     }
     public static int GetObjectInt(object obj)
     {
@@ -276,10 +284,11 @@ public class GLOBAL
         return s;
     }
 
-    public static void SqlExecute(String sCmd)
+    public static Boolean SqlExecute(String sCmd)
     {
         // Each helper opens its own connection and swallows errors after logging them, so callers
-        // get 0, "" or an empty result instead of an exception.
+        // get 0, "" or an empty result instead of an exception. SqlExecute returns false then.
+        Boolean bRet = true;
         OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
         try
         {
@@ -294,6 +303,7 @@ public class GLOBAL
         }
         catch (Exception e)
         {
+            bRet = false;
             GLOBAL.LogMsg(Resource.Error + ": " + e.Message.ToString());
         }
         if (conn.State == ConnectionState.Open)
@@ -304,6 +314,7 @@ public class GLOBAL
         {
             LogMsg("Finished SqlExecute");
         }
+        return bRet;
     }
     /// <summary>
     /// The caller owns this connection: it must already be open and is neither opened nor closed
@@ -529,8 +540,9 @@ public class GLOBAL
             if (argument != null)
             {
                 // Only the first two letters of the Accept-Language header are used, so "cs-CZ,en"
-                // maps to cs-CZ. A header shorter than two characters throws here.
-                String sVariable = Convert.ToString(argument).Substring(0, 2);
+                // maps to cs-CZ. A shorter header is taken whole.
+                String sVariable = Convert.ToString(argument);
+                sVariable = sVariable.Substring(0, Math.Min(sVariable.Length, 2));
                 if (sVariable.Length > 0)
                 {
                     if (sVariable.ToUpper() == "CS")
@@ -647,12 +659,6 @@ public class GLOBAL
         if (o != null)
         {
             String s = "select count(*) from " + sTable;
-            // For every table except TRole this leaves a dangling " where ", so the count query
-            // fails and the total shows as empty.
-            if (sTable != "TRole")
-            {
-                s += " where ";
-            }
             ((Label)o).Text = Resource.Total.ToUpper() + " " + GLOBAL.SqlGetString(s).ToString();
         }
     }
@@ -1088,10 +1094,9 @@ public class GLOBAL
 
         while (true)
         {
-            // The search restarts one character past the previous match start, not past its end.
-            // With overlapping input, such as "aa" in "aaa", the second match begins inside the
-            // first and the appended length goes negative.
-            idxPattern = original.IndexOf(pattern, idxPattern + 1, comparisonType);
+            // The search restarts past the end of the previous match, so overlapping input, such
+            // as "aa" in "aaa", replaces the first match and keeps the rest.
+            idxPattern = original.IndexOf(pattern, idxLast, comparisonType);
 
             if (idxPattern < 0)
             {
@@ -1161,12 +1166,12 @@ public class GLOBAL
         for (int i = 0; i < s.Length; i++)
         {
             char c = s[i];
-            // Characters above 255 become underscores before the mark test, so any letter that
-            // splits under FormD is removed as a whole, leaving no base letter behind.
-            if (c > 255)
-                c = '_';
+            // Marks are dropped first, then the other characters above 255 become underscores,
+            // so an accented letter keeps its base letter.
             if (CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark)
             {
+                if (c > 255)
+                    c = '_';
                 sb.Append(c);
             }
         }
@@ -1190,8 +1195,8 @@ public class GLOBAL
         }
 
         OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
-        // The connection opened here is not closed in this method. On error the exception reaches
-        // the caller.
+        // The connection opened here is closed once the rows are read. On error the exception
+        // reaches the caller.
         conn.Open();
 
         OleDbCommand sqlComm = new System.Data.OleDb.OleDbCommand(sQuery, conn);
@@ -1200,7 +1205,14 @@ public class GLOBAL
         sqlComm.CommandTimeout = 1000;
         da.SelectCommand = sqlComm;
         DataSet ds = new DataSet();
-        da.Fill(ds);
+        try
+        {
+            da.Fill(ds);
+        }
+        finally
+        {
+            conn.Close();
+        }
         if (GLOBAL.m_nLog == 2)
         {
             LogMsg("Finished GetList");
@@ -1223,7 +1235,14 @@ public class GLOBAL
         sqlComm.CommandTimeout = 1000;
         da.SelectCommand = sqlComm;
         DataSet ds = new DataSet();
-        da.Fill(ds);
+        try
+        {
+            da.Fill(ds);
+        }
+        finally
+        {
+            conn.Close();
+        }
 
         int n = ds.Tables[0].Rows.Count;
         for (int i = 0; i < n; i++)
@@ -1757,7 +1776,11 @@ public class GLOBAL
         // Column order here is deputy, host, from, to, created. The insert has no column list, so
         // it depends on the table's column order.
         String sCmd = "insert into Delegation values ('" + sDeputy.Replace("'", "''") + "','" + sHost.Replace("'", "''") + "', convert(datetime, '" + sFrom + "', 120), convert(datetime, '" + sTo + "', 120), convert(datetime, '"+ sNow + "', 120))";
-        SqlExecute(sCmd);
+        if (!SqlExecute(sCmd))
+        {
+            sError = Resource.Error;
+            return false;
+        }
 
         return true;
 
