@@ -5,6 +5,10 @@ public class DefaultTests
 {
     const string P = "ctl00$ContentPlaceHolder1$";
 
+    // The site's database sessions left after reading the user's row: a request that does not close its
+    // connection leaves one more each time, one given back to the pool is taken again by the next.
+    static long Sessions(string login) => (long)Browser.Scalar(13, "select count(*) from pg_stat_activity where datname = 'site13' and query = $1", "select * from TUser where USER_USERNAME = '" + login + "'");
+
     [Fact]
     public void PlainUserShowsOneOfOwnActiveComputers()
     {
@@ -39,6 +43,9 @@ public class DefaultTests
         b.Get("Default.aspx");
         Assert.Contains("User is disabled", b.Text);
         Assert.DoesNotContain(P + "ComputerList", b.Html);
+        var sessions = Sessions("disabled");
+        for (int i = 0; i < 3; i++) b.Get("Default.aspx");
+        Assert.True(Sessions("disabled") < sessions + 2);
     }
 
     [Fact]
@@ -178,6 +185,9 @@ public class DefaultTests
             var b = new Browser("user2", redirects: false);
             b.Get("Default.aspx");
             Assert.Equal("NoAccess.aspx?Type=1", b.Response.Headers.Location.OriginalString.TrimStart('/'));
+            var sessions = Sessions("user2");
+            for (int i = 0; i < 3; i++) b.Get("Default.aspx");
+            Assert.True(Sessions("user2") < sessions + 2);
         }
         finally
         {

@@ -276,7 +276,11 @@ public partial class _Default : BasePage
                     Session["GroupID"] = nPos = GLOBAL.GetObjectInt(dr["USER_GROUP_ID"]);
                     Session["GlobalDisableUninstallations"] = GLOBAL.SqlGetNumber("select dbo.fGetGroupDisableUninstallation(" + Session["GroupID"].ToString() + ")");
                     if (GLOBAL.SqlGetNumber("select dbo.fGetGroupDisableAccess(" + Session["GroupID"].ToString() + ")") > 0)
+                    {
+                        dr.Close();
+                        conn.Close();
                         Response.Redirect("NoAccess.aspx?Type=1");
+                    }
 
                     nFlags = Convert.ToInt32(dr["USER_FLAGS"]);
                     nDefaultComputersRole = Convert.ToInt32(dr["USER_ROLE"]);
@@ -291,6 +295,8 @@ public partial class _Default : BasePage
                         ComputerList.Visible = false;
                         Button_ShowComputer.Visible = false;
                         HyperLink_Assets.Visible = false;
+                        dr.Close();
+                        conn.Close();
                         return;
                     }
 
@@ -490,7 +496,7 @@ public partial class _Default : BasePage
             	    Session["Admin"] = 1;
                 }
 
-                if (strUsername.ToLower() != "example\\svc_account" && GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_KB && GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Eduka"]) > 0) // handle different access rights to the system
+                if (sIdentity.ToLower() != "example\\svc_account" && GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_KB && GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Eduka"]) > 0) // handle different access rights to the system
                 {
 		    		tmp = Session["Eduka"];
 		    		if (tmp == null)
@@ -526,7 +532,10 @@ public partial class _Default : BasePage
 
                         if (conn2.State == ConnectionState.Open) conn2.Close();
                         if (bEdukaAccess == false)
+                        {
+                            conn.Close();
                             Response.Redirect("NoAccess.aspx?Type=0");
+                        }
                     }
                 }
                 
