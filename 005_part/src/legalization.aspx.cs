@@ -16,7 +16,7 @@ public partial class Legalization : BasePage
         {
             // The second half of the union adds one row with a NULL ID for every unit that has no
             // assignment yet, so the grid lists every unit, assigned or not.
-            string sQuery = " select distinct [ID], GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], USER_NAME + ' ' + USER_SURNAME as [Schvalovatel], OSC from TGroup inner join LEGALIZATION on OJ = GROUP_IDENTIFIER left join TUser on OSC = USER_NUMBER union select distinct NULL, GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], '' as [Schvalovatel], '' as [OSC] from TGroup where GROUP_IDENTIFIER not in (select distinct OJ from LEGALIZATION) order by 'Struktura', 'OJC', 'Schvalovatel'";
+            string sQuery = " select distinct [ID], GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], USER_NAME + ' ' + USER_SURNAME as [Schvalovatel], OSC from TGroup inner join LEGALIZATION on OJ = GROUP_IDENTIFIER left join TUser on OSC = USER_NUMBER union select distinct NULL, GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], '' as [Schvalovatel], '' as [OSC] from TGroup where GROUP_IDENTIFIER not in (select distinct OJ from LEGALIZATION) order by [Struktura], [OJC], [Schvalovatel]";
             ObjectDataSource1.SelectParameters.Add("sQuery", sQuery);
 
             OJ1.DataValueField = "VALUE1";

@@ -22,7 +22,7 @@ public partial class DisableAccess : BasePage
             + " select distinct [ID], GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], DISABLE, INCLUDECHILD from TGroup inner join " + Table + " on OJ = GROUP_IDENTIFIER"
             + " union"
             + " select distinct NULL, GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 0) as [Struktura], dbo.fGetGroupPathName(GROUP_ID, 1) as [OJ], GROUP_IDENTIFIER as [OJC], 0, 0 from TGroup where GROUP_IDENTIFIER not in (select distinct OJ from " + Table + ")"
-            + " order by 'Struktura', 'OJC'";
+            + " order by [Struktura], [OJC]";
 
             ObjectDataSource1.SelectParameters.Add("sQuery", sql);
 
