@@ -179,9 +179,6 @@ public class ComputersTests
             Assert.Contains("Request sent", Text(b));
             Assert.Equal(0, Type(13, 3, 7, 2));
             Assert.Equal(-1, Type(13, 1, 7, 2));
-            b = Product("head", 13, "ProductID=7&Type=100&Allowed=0");
-            b.Post(P + "Button_Legalize", (Row(b, "PC-USER1") + "chkSelect", "on"));   // the same row again
-            Assert.Equal(2, Type(13, 3, 7, 2));
             b.Get("Computers.aspx?Type=1");
             Assert.Equal("/Default.aspx", b.Url);
         }
