@@ -8,7 +8,7 @@ namespace ASP {
     /// <summary>
     /// The root of the compiled page and the builders its other pieces call but do not contain: the
     /// content template, the first rows of table_computer_info, the user rows and table_computer_info2
-    /// (built by computer.aspx.layout.cs from the builders of the pieces), the columns of GridView1
+    /// (built by Computer.aspx.layout.cs from the builders of the pieces), the columns of GridView1
     /// after LICENSED, and the controls around the two grids. IRequiresSessionState, which the
     /// decompiled pieces lost, gives the page its Session.
     /// </summary>
@@ -517,7 +517,7 @@ namespace ASP {
         }
 
 
-        // table_computer_info2 and the rows of the user table come from computer.aspx.layout.cs,
+        // table_computer_info2 and the rows of the user table come from Computer.aspx.layout.cs,
         // which asks this class for the pieces it has builders for.
         private HtmlTable @__BuildControltable_computer_info2() {
             return this.BuildComputerInfoTable2();
