@@ -51,12 +51,12 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
         "return false;" +
         "}} else {return true}; ");
 
-      int cIsHead = GLOBAL.GetObjectInt(Session["IsHead"]);
-      PanelAdd.Visible = !GLOBAL.IsDelegate() || (cIsHead > 0);
+      int iIsHead = GLOBAL.GetObjectInt(Session["IsHead"]);
+      PanelAdd.Visible = !GLOBAL.IsDelegate() || (iIsHead > 0);
 
       ((Menu)Master.FindControl("Menu1")).Items[6].Selected = true;
 
-      string cRoleFilter = "";
+      string cUserNumber = "";
       int iCurrentUser = GLOBAL.GetObjectInt(Session["UserID"]);
       OleDbConnection myConnection = new OleDbConnection(ConfigurationManager.ConnectionStrings["AuditPro"].ConnectionString);
       try
@@ -70,15 +70,15 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
           CurrentUser.Text = Convert.ToString(myReader["USER_NUMBER"]) + " " +
               Convert.ToString(myReader["USER_NAME"]) + " " +
               Convert.ToString(myReader["USER_SURNAME"]);
-          cRoleFilter = Convert.ToString(myReader["USER_NUMBER"]);
+          cUserNumber = Convert.ToString(myReader["USER_NUMBER"]);
         }
         myReader.Close();
         myConnection.Close();
       }
-      catch (Exception Connect)
+      catch (Exception ex)
       {
         LabelError.Visible = true;
-        LabelError.Text = Resources.Resource.Error + ": " + Connect.Message.ToString();
+        LabelError.Text = Resources.Resource.Error + ": " + ex.Message;
       }
 
       if (myConnection.State == System.Data.ConnectionState.Open)
@@ -86,24 +86,24 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
 
       CurrentUserRole.Text = GLOBAL.GetDelegationRoleText(GLOBAL.IsHead());
 
-      cRoleFilter = cRoleFilter.Replace("'", "''");
+      cUserNumber = cUserNumber.Replace("'", "''");
 
-      string cQ = "select ID, 0 as ROLE, OSC_DELEG, u1.USER_NUMBER as USER_NUMBER0, u1.USER_NAME + ' ' + u1.USER_SURNAME as FULLNAME0, " +
+      string cQuery = "select ID, 0 as ROLE, OSC_DELEG, u1.USER_NUMBER as USER_NUMBER0, u1.USER_NAME + ' ' + u1.USER_SURNAME as FULLNAME0, " +
            "DATE_FROM, DATE_TO, OSC_HEAD, u0.USER_NUMBER as USER_NUMBER1, u0.USER_NAME + ' ' + u0.USER_SURNAME as FULLNAME1, DATE " +
            "from Delegation " +
            "left join TUser u0 on u0.USER_NUMBER = OSC_HEAD " +
            "left join TUser u1 on u1.USER_NUMBER = OSC_DELEG " +
-           "where OSC_HEAD = '" + cRoleFilter + "' and len(OSC_DELEG) > 0 " +
+           "where OSC_HEAD = '" + cUserNumber + "' and len(OSC_DELEG) > 0 " +
            "union " +
            "select ID, 1 as ROLE, OSC_DELEG, u1.USER_NUMBER as USER_NUMBER0, u1.USER_NAME + ' ' + u1.USER_SURNAME as FULLNAME0, " +
            "DATE_FROM, DATE_TO, OSC_HEAD, u0.USER_NUMBER as USER_NUMBER1, u0.USER_NAME + ' ' + u0.USER_SURNAME as FULLNAME1, DATE " +
            "from Delegation " +
            "left join TUser u0 on u0.USER_NUMBER = OSC_HEAD " +
            "left join TUser u1 on u1.USER_NUMBER = OSC_DELEG " +
-           "where OSC_DELEG = '" + cRoleFilter + "' and len(OSC_DELEG) > 0 " +
+           "where OSC_DELEG = '" + cUserNumber + "' and len(OSC_DELEG) > 0 " +
            "order by DATE_FROM";
 
-      ObjectDataSource1.SelectParameters.Add("sQuery", cQ);
+      ObjectDataSource1.SelectParameters.Add("sQuery", cQuery);
     }
   }
 
@@ -114,9 +114,9 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
       return;
     }
 
-    string cTemp = Lookup.Text;
-    cTemp = cTemp.Replace("*", "");
-    cTemp = cTemp.Replace("'", "''");
+    string cTextToFind = Lookup.Text;
+    cTextToFind = cTextToFind.Replace("*", "");
+    cTextToFind = cTextToFind.Replace("'", "''");
 
     ResultsList.DataValueField = "USER_ID";
     ResultsList.DataTextField = "USER_FULLNAME";
@@ -124,9 +124,9 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
         "USER_NAME + ' ' + USER_SURNAME as USER_FULLNAME " +
         "from TUser where USER_GROUP_ID <> 0 and (USER_STATUS & 1) = 1 " +
         "and len(USER_NUMBER) > 0 and (" +
-        "USER_USERNAME like '%" + cTemp + "%' or USER_SURNAME like '%" + cTemp + "%' or " +
-        "USER_NUMBER like '%" + cTemp + "%' or USER_NAME + ' ' + USER_SURNAME like '%" + cTemp + "%' or " +
-        "USER_SURNAME + ' ' + USER_NAME like '%" + cTemp + "%')");
+        "USER_USERNAME like '%" + cTextToFind + "%' or USER_SURNAME like '%" + cTextToFind + "%' or " +
+        "USER_NUMBER like '%" + cTextToFind + "%' or USER_NAME + ' ' + USER_SURNAME like '%" + cTextToFind + "%' or " +
+        "USER_SURNAME + ' ' + USER_NAME like '%" + cTextToFind + "%')");
     ResultsList.DataBind();
     if (ResultsList.Items.Count > 0)
     {
@@ -165,8 +165,8 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
       bool isChecked = ((CheckBox)row.FindControl("chkSelect")).Checked;
       if (isChecked)
       {
-        int iNewUser = GLOBAL.GetObjectInt(GridView1.DataKeys[i].Value);
-        GLOBAL.SqlExecute("delete from Delegation where ID = ", iNewUser);
+        int iDelegationId = GLOBAL.GetObjectInt(GridView1.DataKeys[i].Value);
+        GLOBAL.SqlExecute("delete from Delegation where ID = ", iDelegationId);
       }
     }
     Response.Redirect("Delegation.aspx");
@@ -186,8 +186,8 @@ public class Delegation : BasePage, System.Web.SessionState.IRequiresSessionStat
     if (e.Row.RowType == DataControlRowType.DataRow)
     {
       LabelDelegationEmpty.Visible = false;
-      CheckBox chK = (CheckBox)e.Row.FindControl("chkSelect");
-      if (chK.Visible == true)
+      CheckBox chkSelect = (CheckBox)e.Row.FindControl("chkSelect");
+      if (chkSelect.Visible == true)
       {
         Button_Remove.Visible = true;
       }
