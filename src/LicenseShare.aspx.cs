@@ -51,7 +51,7 @@ public class LicenseShare : BasePage {
                 LabelTitle.Text = Resources.Resource.LicenseShareComputer;
                 // Label renders its Text unencoded, so the stored name is HTML-encoded here.
                 Label1.Text = HttpUtility.HtmlEncode(GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + iComputerID.ToString()));
-                sQuery1 += " where LICENSESHARE_COMPUTER_ID = " + iComputerID.ToString(); ;
+                sQuery1 += " where LICENSESHARE_COMPUTER_ID = " + iComputerID.ToString();
             }
             else if(iUserID > 0)
             {
@@ -72,7 +72,7 @@ public class LicenseShare : BasePage {
                 // Sets the same title and name as the first block, so the labels end up unchanged.
                 LabelTitle.Text = Resources.Resource.LicenseShareComputer;
                 Label1.Text = HttpUtility.HtmlEncode(GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + iComputerID.ToString()));
-                sQuery2 += " where LICENSESHARE_COMPUTER_ID = " + iComputerID.ToString(); ;
+                sQuery2 += " where LICENSESHARE_COMPUTER_ID = " + iComputerID.ToString();
             }
             else if (iUserID > 0)
             {
