@@ -27,7 +27,7 @@ public partial class Products : BasePage
 		int nIsHead = GLOBAL.GetObjectInt(Session["IsHead"]);
 		int nIsDelegate = GLOBAL.GetObjectInt(Session["IsDelegate"]);
 		int nAdmin = GLOBAL.GetObjectInt(Session["Admin"]);
-		int nCorrdinator = GLOBAL.GetObjectInt(Session["IsCoordinator"]);
+		int nCoordinator = GLOBAL.GetObjectInt(Session["IsCoordinator"]);
 
 		nDisallowed = GLOBAL.GetObjectInt(Request.QueryString["Disallowed"]);
 		nType = GLOBAL.GetObjectInt(Request.QueryString["Type"]);
@@ -51,14 +51,14 @@ public partial class Products : BasePage
 
 		// Type 200 is the only view open to users who are not head, admin, coordinator or
 		// delegate.
-		if (nIsHead == 0 && nAdmin == 0 && nCorrdinator == 0 && nIsDelegate == 0 && nType != 200)
+		if (nIsHead == 0 && nAdmin == 0 && nCoordinator == 0 && nIsDelegate == 0 && nType != 200)
 		{
 			Response.Redirect("Default.aspx");
 		}
 
 		int nLogUserID = GLOBAL.GetObjectInt(Session["UserID"]);
 
-        if( GLOBAL.m_nCustomer == 13 )
+        if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO )
         {
             HyperLink_Back.Visible = false;
             LabelTitle.Visible = false;
@@ -71,7 +71,7 @@ public partial class Products : BasePage
 		{
 			Button_Print.Attributes.Add("onclick", "myprint();");
 
-			if( GLOBAL.m_nCustomer == 3 )
+			if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX )
 			{
 				GridView1.AlternatingRowStyle.BackColor = Color.FromArgb( 230, 230, 230 );
 			}
@@ -81,7 +81,7 @@ public partial class Products : BasePage
 
 			String sFilter = "";
 
-			if(GLOBAL.m_nCustomer == 3)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 			{
 				sFilter = " select PRODUCTINST_COMPUTER_ID as PRODUCTINST_COMPUTER_ID from TProductInst p " +
 					" inner join vProduct on PRODUCT_ID = PRODUCTINST_PRODUCT_ID" +
@@ -90,8 +90,8 @@ public partial class Products : BasePage
 					" left join TLicense on LICENSE_STATUS = 1 and LICENSE_PRODUCT_ID = PRODUCTINST_PRODUCT_ID " +
 					" left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY " +
 					" left join vProductLicensing on PRODUCTLICENSING_ID = PRODUCT_LICENSING " +
-					" left join TUninstallation u on u.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and u.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("u.UNINSTALLATION_TYPE", 2, 0) +
-					" left join TUninstallation l on l.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and l.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("l.UNINSTALLATION_TYPE", 2, 2 ) +
+					" left join TUninstallation u on u.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and u.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("u.UNINSTALLATION_TYPE", (int)GLOBAL.UninstallationType.AUTHORIZED, (int)GLOBAL.UninstallationType.UNINSTALL) +
+					" left join TUninstallation l on l.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and l.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("l.UNINSTALLATION_TYPE", (int)GLOBAL.UninstallationType.AUTHORIZED, (int)GLOBAL.UninstallationType.AUTHORIZED ) +
 					" left join vSwProfileBasic s1 on s1.SWPROFILECONTENT_PRODUCT_ID = PRODUCT_ID" +
 					" left join vSwProfileHidden s3 on s3.SWPROFILECONTENT_PRODUCT_ID = PRODUCT_ID" +
                     " left join vSwProfileDisableUninstall s5 on s5.SWPROFILECONTENT_PRODUCT_ID = PRODUCT_ID" +
@@ -107,8 +107,8 @@ public partial class Products : BasePage
 					" left join TLicense on LICENSE_STATUS = 1 and LICENSE_PRODUCT_ID = PRODUCTINST_PRODUCT_ID " +
 					" left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY " +
 					" left join vProductLicensing on PRODUCTLICENSING_ID = PRODUCT_LICENSING " +
-					" left join TUninstallation u on u.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and u.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("u.UNINSTALLATION_TYPE", 2, 0) +
-					" left join TUninstallation l on l.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and l.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("l.UNINSTALLATION_TYPE", 2, 2 ) +
+					" left join TUninstallation u on u.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and u.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("u.UNINSTALLATION_TYPE", (int)GLOBAL.UninstallationType.AUTHORIZED, (int)GLOBAL.UninstallationType.UNINSTALL) +
+					" left join TUninstallation l on l.UNINSTALLATION_PRODUCT_ID = PRODUCT_ID and l.UNINSTALLATION_COMPUTER_ID = PRODUCTINST_COMPUTER_ID and " + GLOBAL.MakeBitand("l.UNINSTALLATION_TYPE", (int)GLOBAL.UninstallationType.AUTHORIZED, (int)GLOBAL.UninstallationType.AUTHORIZED ) +
 					" where PRODUCTINST_ADDITION > 1 " +
 					" and (COMPUTER_AUDITING & 2) = 2";
 			}
@@ -149,7 +149,7 @@ public partial class Products : BasePage
 
 					LabelTitle.Text = Resources.Resource.ReportByProducts_Subordinate;
 
-					if(GLOBAL.m_nCustomer == 3)
+					if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 					{
 						Titles.Visible = true;
 						Title2.Text = "";
@@ -195,7 +195,7 @@ public partial class Products : BasePage
 			}
 
 			// Restricts to computers with auditing bit 2 set, on top of any other computer filter.
-			if( GLOBAL.m_bComputersReportOnlyActive || GLOBAL.m_nCustomer == 13 )
+			if( GLOBAL.m_bComputersReportOnlyActive || GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO )
 			{
 				sFilter += " and PRODUCTINST_COMPUTER_ID in (select COMPUTER_ID from TComputer where (COMPUTER_AUDITING & 2) = 2)";
 			}
@@ -204,9 +204,9 @@ public partial class Products : BasePage
 			// computer-id query.
 			Session["ReportFilter2"] = sFilter;
 
-			String Disallowed = "2 as DISALLOWED";
+			String sDisallowed = "2 as DISALLOWED";
 
-			if(GLOBAL.m_nCustomer == 3)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 			{
 				// DISALLOWED is 0 when there is an active licence with LICENSE_COUNT -1, or when
 				// the product is in a basic or disable-uninstall profile. Otherwise it is
@@ -214,7 +214,7 @@ public partial class Products : BasePage
 				// downgrade licence, leaving out package members and packages recognised by a
 				// scan. sAdminGroupFilter is inserted so the subtraction covers the same computers
 				// as FOUND. It therefore has to be set before this point.
-				Disallowed = "CASE WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS <> 0) > 0 or count(s1.SWPROFILECONTENT_PRODUCT_ID) > 0 or count(s5.SWPROFILECONTENT_PRODUCT_ID) > 0 THEN 0 ELSE count(distinct PRODUCTINST_COMPUTER_ID) " +
+				sDisallowed = "CASE WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS <> 0) > 0 or count(s1.SWPROFILECONTENT_PRODUCT_ID) > 0 or count(s5.SWPROFILECONTENT_PRODUCT_ID) > 0 THEN 0 ELSE count(distinct PRODUCTINST_COMPUTER_ID) " +
 				" - (select COUNT(*) from (select LICENSESHARE_COMPUTER_ID from TLicense, TLicenseShare, TProductInst, TComputer where COMPUTER_ID = PRODUCTINST_COMPUTER_ID and (COMPUTER_AUDITING & 2) = 2 and PRODUCTINST_COMPUTER_ID = LICENSESHARE_COMPUTER_ID and LICENSE_ID = LICENSESHARE_LICENSE_ID and LICENSE_PRODUCT_ID = PRODUCTINST_PRODUCT_ID and LICENSE_STATUS <> 0 and PRODUCTINST_ADDITION > 1 and PRODUCTINST_PRODUCT_ID = PRODUCT_ID " + 
 				sAdminGroupFilter + 
 				" and ((COMPUTER_AUDITING & 2) = 2) and PRODUCTINST_ID not in ( select p2.PRODUCTINST_ID from TProductInst p1 inner join vProduct on PRODUCT_ID = p1.PRODUCTINST_PRODUCT_ID left join dbo.fnGetPackages() fn on fn.PRODUCT_ID = p1.PRODUCTINST_PRODUCT_ID left join TProductInst p2 on p1.PRODUCTINST_COMPUTER_ID = p2.PRODUCTINST_COMPUTER_ID and p2.PRODUCTINST_PRODUCT_ID = fn.MEMBER_PRODUCT_ID where PRODUCT_TYPE = 1 and p1.PRODUCTINST_ADDITION > 1 and p2.PRODUCTINST_ID is not null) " +
@@ -228,13 +228,13 @@ public partial class Products : BasePage
 				") as T1) END as DISALLOWED";
 			}
 
-			if( GLOBAL.m_nCustomer == 1 )
+			if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX )
 			{
-				Disallowed = "PRODUCT_PLATFORM as DISALLOWED";
+				sDisallowed = "PRODUCT_PLATFORM as DISALLOWED";
 			}
 
 			String sQuery = "PRODUCT_ID, PRODUCT_NAME + ' ' + PRODUCT_VERSION as PRODUCT, MANUFACTURER_NAME, " +
-				" count(distinct PRODUCTINST_COMPUTER_ID) as FOUND, " + Disallowed + ", " +
+				" count(distinct PRODUCTINST_COMPUTER_ID) as FOUND, " + sDisallowed + ", " +
 				" sum(LICENSE_COUNT) as LICENSED, " +
 				" CASE WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS <> 0) > 0 THEN 0 ELSE count(distinct PRODUCTINST_COMPUTER_ID) - %LICENSESCOUNT% END AS DIFF, " +
 				" PRODUCTCATEGORY_NAME, PRODUCTLICENSING_NAME, PRODUCT_NOTE, '' as SWPROFILE, count(distinct u.UNINSTALLATION_ID) UNINSTALL_COUNT, count(distinct l.UNINSTALLATION_ID) LEGALIZED_COUNT";
@@ -249,7 +249,7 @@ public partial class Products : BasePage
 				// plain sum over the joined TLicense rows is kept.
 				sQuery = sQuery.Replace( "sum(LICENSE_COUNT) as LICENSED, ", sLicenses + " as LICENSED, " );
 				
-				if(GLOBAL.m_nCustomer == 3)
+				if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 				{
 					// LICENSED now comes from a subquery, so the joined TLicense rows are no
 					// longer needed. The search text must match the base query exactly, including
@@ -271,7 +271,7 @@ public partial class Products : BasePage
 			// because after this the text is merged into sFilter.
 			sFilter = sFilter.Replace("PRODUCTINST_COMPUTER_ID as PRODUCTINST_COMPUTER_ID", sQuery);
 			
-			if(GLOBAL.m_nCustomer == 1)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX)
 			{
 				// This placeholder exists only after the select list has been spliced in, so this
 				// must run after that step. The same expression has to appear in the group by that
@@ -284,13 +284,13 @@ public partial class Products : BasePage
 				sFilter += " and PRODUCT_PLATFORM = 2 ";
 			}
 
-			if(GLOBAL.m_nCustomer == 1)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX)
 			{
 				// For these customers, how package members are handled follows the session
 				// setting. Every other customer always gets mode 1.
 				sFilter += GLOBAL.AddPackageProductsQuery( Session["FilterPackageMembers"], 0 );
 			}
-			else if(GLOBAL.m_nCustomer == 3)
+			else if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 			{
 				sFilter += GLOBAL.AddPackageProductsQuery( Session["FilterPackageMembers"], 0 );
 			}
@@ -312,7 +312,7 @@ public partial class Products : BasePage
 			sFilter += " group by PRODUCTINST_PRODUCT_ID, PRODUCT_ID, PRODUCT_NAME + ' ' + PRODUCT_VERSION, " +
 				"MANUFACTURER_NAME, PRODUCTLICENSING_NAME, PRODUCTCATEGORY_NAME, PRODUCT_PLATFORM, PRODUCT_NOTE";
 
-			if(GLOBAL.m_nCustomer == 1)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX)
 			{
 				// Must match the SWPROFILE expression placed in the select list.
 				sFilter += ", dbo.fGetSwProfiles(0, PRODUCT_ID)";
@@ -322,7 +322,7 @@ public partial class Products : BasePage
 			{
 				( ( Menu )Master.FindControl( "Menu1" ) ).Items[ 8 ].Selected = true;
 
-				if( GLOBAL.m_nCustomer == 13 )
+				if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO )
 				{
 					LabelTitle.Text = Resources.Resource.AuthorizedSW;
 				}
@@ -332,7 +332,7 @@ public partial class Products : BasePage
 				}
                 // Type 200 throws away everything built above and lists profile products instead.
                 // The zero columns keep the same names and order the grid binds to.
-                sFilter = "select min(PRODUCT_ID) as PRODUCT_ID, PRODUCT_NAME as PRODUCT, MANUFACTURER_NAME, 0 as FOUND, 0 as DISALLOWED, 0 as LICENSED, 0 AS DIFF, max(PRODUCTCATEGORY_NAME) as PRODUCTCATEGORY_NAME, max(PRODUCTLICENSING_NAME) as PRODUCTLICENSING_NAME, max(SWPROFILECONTENT_NOTE) as PRODUCT_NOTE, '' as SWPROFILE, 0 as UNINSTALL_COUNT, 0 as LEGALIZED_COUNT from vProduct p inner join vManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID inner join TSwProfileContent on PRODUCT_ID = SWPROFILECONTENT_PRODUCT_ID inner join TSwProfile on SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + 128.ToString() + ") > 0 left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY left join vProductLicensing on PRODUCTLICENSING_ID = PRODUCT_LICENSING " + 
+                sFilter = "select min(PRODUCT_ID) as PRODUCT_ID, PRODUCT_NAME as PRODUCT, MANUFACTURER_NAME, 0 as FOUND, 0 as DISALLOWED, 0 as LICENSED, 0 AS DIFF, max(PRODUCTCATEGORY_NAME) as PRODUCTCATEGORY_NAME, max(PRODUCTLICENSING_NAME) as PRODUCTLICENSING_NAME, max(SWPROFILECONTENT_NOTE) as PRODUCT_NOTE, '' as SWPROFILE, 0 as UNINSTALL_COUNT, 0 as LEGALIZED_COUNT from vProduct p inner join vManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID inner join TSwProfileContent on PRODUCT_ID = SWPROFILECONTENT_PRODUCT_ID inner join TSwProfile on SWPROFILECONTENT_SWPROFILE_ID = SWPROFILE_ID and (SWPROFILE_FLAGS & " + GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL.ToString() + ") > 0 left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY left join vProductLicensing on PRODUCTLICENSING_ID = PRODUCT_LICENSING " + 
                     " group by PRODUCT_NAME, MANUFACTURER_NAME";
             }
 			
@@ -361,7 +361,7 @@ public partial class Products : BasePage
 
 		GridView1.DataBind();
 
-		if(GLOBAL.m_nCustomer == 3 && !IsPostBack)
+		if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX && !IsPostBack)
 		{
 			// hiddenSum1 and hiddenSum2 are filled by GridView1_RowDataBound during the DataBind
 			// above, so this must come after it. It runs on the first load only, so postbacks do
@@ -378,7 +378,7 @@ public partial class Products : BasePage
 		if( e.Row.Cells.Count >= 11 )
 		{
 			int nType = GLOBAL.GetObjectInt(Request.QueryString["Type"]);
-			if( GLOBAL.m_nCustomer == 1 )
+			if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX )
 			{
 				e.Row.Cells[ 9 ].Visible = false;
 				e.Row.Cells[ 10 ].Visible = false;
@@ -389,7 +389,7 @@ public partial class Products : BasePage
 					e.Row.Cells[ 6 ].Visible = false;
 				}
 			}
-			else if(GLOBAL.m_nCustomer == 3 || GLOBAL.m_nCustomer == 13)
+			else if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX || GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO)
 			{
 				e.Row.Cells[ 2 ].Visible = false;
 				e.Row.Cells[ 7 ].Visible = false;
@@ -426,12 +426,12 @@ public partial class Products : BasePage
 				e.Row.Cells[ 11 ].Visible = false;
 			}
 
-			if( GLOBAL.m_nCustomer == 13 )
+			if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO )
 			{
 				e.Row.Cells[ 11 ].Visible = false;
 			}
 
-			if(GLOBAL.m_nCustomer == 1 || GLOBAL.m_nCustomer == 3)
+			if(GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX || GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
 			{
 				int nAdmin = GLOBAL.GetObjectInt(Session["Admin"]);
 				// When a company computers filter is set for an admin's type 0 report, columns 5
@@ -465,23 +465,23 @@ public partial class Products : BasePage
 
 		if( e.Row.RowType == DataControlRowType.DataRow )
 		{
-            if (GLOBAL.m_nCustomer == 1)
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX)
 			{
 				Label mDisallowed = ( Label )e.Row.FindControl( "DISALLOWED" );
 				Label mLicensed = ( Label )e.Row.FindControl( "LICENSED" );
 
 				if( mDisallowed != null )
 				{
-					Color mBackColor = Color.FromArgb( 255, 0, 0 );
+					Color backColor = Color.FromArgb( 255, 0, 0 );
 					// For this customer the DISALLOWED column holds PRODUCT_PLATFORM. GetType
 					// turns it into display text and may change the red default background.
-					mDisallowed.Text = GLOBAL.GetType( mDisallowed.Text, null, ref mBackColor );
-                    e.Row.Cells[11].BackColor = mBackColor;
+					mDisallowed.Text = GLOBAL.GetType( mDisallowed.Text, null, ref backColor );
+                    e.Row.Cells[11].BackColor = backColor;
 					e.Row.Cells[ 11 ].ForeColor = Color.Black;
 				}
 
 			}
-			if( GLOBAL.m_nCustomer == 3 || GLOBAL.m_nCustomer == 13 )
+			if( GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX || GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO )
 			{
 				// Type 200 rows carry no install counts, so the link to the computer list is
 				// turned off.
@@ -498,9 +498,9 @@ public partial class Products : BasePage
 				if( mDisallowed != null )
 				{
 					int nReportType = GLOBAL.GetObjectInt(Request.QueryString["Type"]);
-					Color nBackColor = Color.FromArgb( 255, 0, 0 );
+					Color backColor = Color.FromArgb( 255, 0, 0 );
 
-					String sText = GLOBAL.GetType( 1, null, ref nBackColor );
+					String sText = GLOBAL.GetType( 1, null, ref backColor );
 					if( nReportType == 0 )
 					{
 						// In the type 0 report the disallowed count is appended to the text after
@@ -514,12 +514,12 @@ public partial class Products : BasePage
 					// background.
 					if( nCount <= 0 )
 					{
-						sText = GLOBAL.GetType( 2, null, ref nBackColor );
-						nBackColor = Color.FromArgb( 146, 208, 80 );
+						sText = GLOBAL.GetType( 2, null, ref backColor );
+						backColor = Color.FromArgb( 146, 208, 80 );
 					}
 
 					mDisallowed.Text = sText;
-					e.Row.Cells[ 11 ].BackColor = nBackColor;
+					e.Row.Cells[ 11 ].BackColor = backColor;
 					e.Row.Cells[ 11 ].ForeColor = Color.Black;
 
 					if( nCount <= 0 )
@@ -566,7 +566,7 @@ public partial class Products : BasePage
 		{
 			// The Type value from the query string is passed on URL-encoded, and the DISALLOWED
 			// value is passed on as Allowed.
-			return System.Convert.ToString("Computers.aspx?ProductID=" + GLOBAL.GetObjectInt(oID) + "&Type=" + HttpUtility.UrlEncode(Request.QueryString["Type"]) + "&Allowed=" + oDisallowed.ToString());
+			return "Computers.aspx?ProductID=" + GLOBAL.GetObjectInt(oID) + "&Type=" + HttpUtility.UrlEncode(Request.QueryString["Type"]) + "&Allowed=" + oDisallowed.ToString();
 		}
 		else
 		{
