@@ -18,7 +18,7 @@ using System.Drawing;
                 Button_Print.Attributes.Add("onclick", "myprint();");
                 // Customer 13 gets a plain look: no back link, a hidden title and a borderless
                 // grey grid.
-                if (GLOBAL.m_nCustomer == 13)
+                if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO)
                 {
                     HyperLink_Back.Visible = false;
                     LabelTitle.Text = Resources.Resource.UnauthorizedSW;
@@ -59,7 +59,7 @@ using System.Drawing;
       GridView1.PageSize = 1000000;
       GridView1.DataBind();
 
-      GridViewExportUtil.Export("software.xls", this.GridView1, LabelTitle, (Label)null, (Label)null);
+      GridViewExportUtil.Export("software.xls", this.GridView1, LabelTitle, null, null);
       // The old page size comes back only after the export call returns; if Export throws, the
       // grid keeps the huge size for the rest of this request.
       GridView1.PageSize = nPageSizeOld;
