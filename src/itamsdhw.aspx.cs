@@ -11,7 +11,7 @@ public partial class ITAMSDHW : BasePage
         if (!IsPostBack)
         {
             Button_Print.Attributes.Add("onclick", "myprint();");
-            if (GLOBAL.m_nCustomer == 13)
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO)
             {
                 HyperLink_Back.Visible = false;
                 GridView1.BorderWidth = Unit.Pixel(0);
@@ -91,6 +91,6 @@ public partial class ITAMSDHW : BasePage
     protected void Button_Export_Click(object sender, EventArgs e)
     {
         GridView1.GridLines = GridLines.Both;
-        GridViewExportUtil.Export("ITAMSDHW.xls", this.GridView1, this.LabelTitle, (Label)null, (Label)null);
+        GridViewExportUtil.Export("ITAMSDHW.xls", this.GridView1, this.LabelTitle, null, null);
     }
 }
