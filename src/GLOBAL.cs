@@ -659,7 +659,7 @@ public class GLOBAL
         if (o != null)
         {
             String s = "select count(*) from " + sTable;
-            ((Label)o).Text = Resource.Total.ToUpper() + " " + GLOBAL.SqlGetString(s).ToString();
+            ((Label)o).Text = Resource.Total.ToUpper() + " " + GLOBAL.SqlGetString(s);
         }
     }
     /// <summary>
@@ -1157,12 +1157,12 @@ public class GLOBAL
 
     public static string RemoveDiacritics(string s)
     {
-        //STEP 1: normalize the unicoded string to FormD. By default all characters are converted to that FormC
+        //Normalize the unicoded string to FormD. By default all characters are converted to that FormC
         s = s.Normalize(NormalizationForm.FormD);
 
         StringBuilder sb = new StringBuilder();
 
-        //STEP 2: Remove the diacritics from the resulting string. Normalizing with FormD seperates the letter and diacritic. Diacritics are in ranges 0x300 - 0x36f
+        //Remove the diacritics from the resulting string. Normalizing with FormD seperates the letter and diacritic. Diacritics are in ranges 0x300 - 0x36f
         for (int i = 0; i < s.Length; i++)
         {
             char c = s[i];
@@ -1176,16 +1176,14 @@ public class GLOBAL
             }
         }
 
-        //STEP 3: Return the resulting string.
+        //Return the resulting string.
         return sb.ToString();
     }
 
     public static string ParseHtml(string html)
     {
         string content = System.Text.RegularExpressions.Regex.Replace(html, "<[^>]*>", "");
-        String sRet = content.Replace("&nbsp;", " ");
-
-        return sRet;
+        return content.Replace("&nbsp;", " ");
     }
     public static DataSet GetList(string sQuery)
     {
@@ -1439,8 +1437,7 @@ public class GLOBAL
                     sResult = Resource.NotInstalled;
                     break;
                 case 9:
-                    // This builds a grey of FromArgb(128,128,128) from the 0x80 flag value.
-                    color = System.Drawing.Color.FromArgb(GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL);
+                    color = System.Drawing.Color.FromArgb(128, 128, 128);
                     sResult = Resource.NotScanned;
                     break;
                 case 12:
@@ -1484,11 +1481,11 @@ public class GLOBAL
                     sResult = Resource.Allowed;
                     break;
                 case 7:
-                    color = System.Drawing.Color.FromArgb(GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL);
+                    color = System.Drawing.Color.FromArgb(128, 128, 128);
                     sResult = Resource.NotInstalled;
                     break;
                 case 9:
-                    color = System.Drawing.Color.FromArgb(GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL, GLOBAL.SWPROFILE_FLAGS_CONCEPTUAL);
+                    color = System.Drawing.Color.FromArgb(128, 128, 128);
                     sResult = Resource.NotScanned;
                     break;
                 default:
@@ -1813,7 +1810,7 @@ public class GLOBAL
 
         // select 2 values separately (sum yields null when select empty set)
         // so will exploit they never connect
-        String sTmp = sTmp = "select count(distinct PRODUCTINST_PRODUCT_ID) as COUNT1 from TProductInst, vProduct, TProductLicensing where PRODUCTINST_PRODUCT_ID = PRODUCT_ID and PRODUCTLICENSING_ID = PRODUCT_LICENSING and (PRODUCTLICENSING_FLAGS & 2) = 0 and PRODUCTINST_ADDITION > 1 and " + sWhere + " " + sPackages +
+        String sTmp = "select count(distinct PRODUCTINST_PRODUCT_ID) as COUNT1 from TProductInst, vProduct, TProductLicensing where PRODUCTINST_PRODUCT_ID = PRODUCT_ID and PRODUCTLICENSING_ID = PRODUCT_LICENSING and (PRODUCTLICENSING_FLAGS & 2) = 0 and PRODUCTINST_ADDITION > 1 and " + sWhere + " " + sPackages +
             " union all " +
             "select count(*) as COUNT1 from ( select MACROPACKCONTENT_PRODUCT_ID from TLicense, TLicenseShare, vProductLicensing, vMacroPackContent, vProduct, TProductInst where LICENSE_PRODUCT_ID = 0 and LICENSE_STATUS = " + ((int)preLicenseStatus.eOnline).ToString() + " and MACROPACKCONTENT_MACROPACK_ID = LICENSE_MACROPACK_ID and LICENSESHARE_LICENSE_ID = LICENSE_ID and "
             + sWhere2 + " " + sPackages + " and PRODUCTLICENSING_ID = PRODUCT_LICENSING and PRODUCT_ID = PRODUCTINST_PRODUCT_ID and PRODUCTINST_PRODUCT_ID = MACROPACKCONTENT_PRODUCT_ID and PRODUCTINST_ADDITION > 1 and PRODUCTINST_COMPUTER_ID = LICENSESHARE_COMPUTER_ID and (PRODUCTLICENSING_FLAGS & 2) = 0"

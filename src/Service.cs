@@ -32,16 +32,16 @@ public class Service : System.Web.Services.WebService
         // other requests may also set.
         GLOBAL.m_nLog = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Log"]);
         GLOBAL.LOGMSG("UploadFile: " + fileName);
-        string m_ScnFilesFolder = GLOBAL.GetObjectString(ConfigurationManager.AppSettings["ScnFilesFolder"]);
+        string sScnFilesFolder = GLOBAL.GetObjectString(ConfigurationManager.AppSettings["ScnFilesFolder"]);
         // An empty setting falls back to the built-in folder; otherwise a trailing backslash is
         // appended so that folder + fileName forms a path inside it.
-        if (m_ScnFilesFolder.Length == 0)
+        if (sScnFilesFolder.Length == 0)
         {
-            m_ScnFilesFolder = @"C:\Program Files\AuditPro\SCN\";
+            sScnFilesFolder = @"C:\Program Files\AuditPro\SCN\";
         }
-        else if (m_ScnFilesFolder[m_ScnFilesFolder.Length - 1] != '\\')
+        else if (sScnFilesFolder[sScnFilesFolder.Length - 1] != '\\')
         {
-            m_ScnFilesFolder += @"\";
+            sScnFilesFolder += @"\";
         }        
         string sUsername = GLOBAL.GetObjectString(ConfigurationManager.AppSettings["WebServiceUsername"]);
         string sPassword = GLOBAL.GetObjectString(ConfigurationManager.AppSettings["WebServicePassword"]);
@@ -72,8 +72,8 @@ public class Service : System.Web.Services.WebService
             // Both paths are normalized before comparing, so "..\" segments in fileName are
             // resolved first. Any result outside the folder, or the folder itself (equal length),
             // is rejected.
-            string sBaseFolder = Path.GetFullPath(m_ScnFilesFolder);
-            string sFilePath = Path.GetFullPath(m_ScnFilesFolder + fileName);
+            string sBaseFolder = Path.GetFullPath(sScnFilesFolder);
+            string sFilePath = Path.GetFullPath(sScnFilesFolder + fileName);
             if (!sFilePath.StartsWith(sBaseFolder, StringComparison.OrdinalIgnoreCase) ||
                 sFilePath.Length <= sBaseFolder.Length)
             {
@@ -102,15 +102,15 @@ public class Service : System.Web.Services.WebService
         string sMess = "";
         // Unless the "GetComputerCompliance" setting is exactly 1, the method answers "-" without
         // logging or checking credentials.
-        int m_UpdateCompliance = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["GetComputerCompliance"]);
-        if (m_UpdateCompliance != 1)
+        int nUpdateCompliance = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["GetComputerCompliance"]);
+        if (nUpdateCompliance != 1)
         {
             return "-";
         }
 
         GLOBAL.m_nLog = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Log"]);
-        // Customer selects which query runs below; 3 uses the raw file-instance tables, every
-        // other value uses vCompliance.
+        // Customer selects which query runs below; Milabex (3) uses the raw file-instance tables,
+        // every other value uses vCompliance.
         GLOBAL.m_nCustomer = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Customer"]);
         GLOBAL.LOGMSG("GetComputerCompliance: " + sComputerName + " "
             + sProductNumber);
@@ -186,7 +186,7 @@ public class Service : System.Web.Services.WebService
                 // nComputerID is an int, so concatenating it into the SQL cannot change the
                 // statement's structure.
                 string sSQL = "";
-                if (GLOBAL.m_nCustomer == 3)
+                if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
                 {
                     sSQL = "select FILEPATH_PATH + '\\' + FILEHEADER_FILENAME as FILE1, PRODUCT_NAME + ' ' + PRODUCT_VERSION as PRODUCT1 from TFileInst, TFileHeader, TFilePath, vProduct where FILEHEADER_PRODUCT_ID = PRODUCT_ID and FILEINST_FILEHEADER_ID = FILEHEADER_ID and FILEINST_FILEPATH_ID = FILEPATH_ID and FILEINST_FLAGS >= 65536 and FILEINST_ADDITION > 1 and FILEINST_COMPUTER_ID = " + nComputerID.ToString();
                 }
