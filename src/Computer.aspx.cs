@@ -637,10 +637,9 @@ public partial class Computer : BasePage
           Button_Uninstall.Visible = false;
         }
 
-        int nFlagHide = 256;
         sQueryTmp = "select PRODUCT_ID, " + sNAME + " as PRODUCT, MANUFACTURER_NAME, PRODUCT_LICENSING, PRODUCTLICENSING_NAME, PRODUCTCATEGORY_NAME, '' as SWPROFILE, max(FILEPATH_PATH) as FILEPATH_PATH, " +
           "max(FILEINST_CREATEDDATE) as FILEINST_CREATEDDATE, max(FILEOWNER_USERNAME) as FILEOWNER_USERNAME, 0 as FOUND, UNINSTALLATION_DATE, UNINSTALLATION_TYPE, UNINSTALLATION_NOTE, '' as UNINSTALLATION_USER, NULL as PRODUCTUSAGE_BEGINDATE, " +
-          "case when PRODUCTINST_COMPUTER_ID is null then 7 when (count(LSC.LICENSESHARE_COMPUTER_ID) > 0 or count(LSU.LICENSESHARE_USER_ID) > 0 or min(PRODUCTINST_D_LICENSE_ID) > 0) then 2 WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS = 1) > 0 THEN 2 when count(swcAllowed.SWPROFILECONTENT_PRODUCT_ID) > 0 and (max(swpAllowed.SWPROFILE_FLAGS) & " + nFlagHide + ") > 0 then 4 when count(swcAllowed.SWPROFILECONTENT_PRODUCT_ID) > 0 then 5 " +
+          "case when PRODUCTINST_COMPUTER_ID is null then 7 when (count(LSC.LICENSESHARE_COMPUTER_ID) > 0 or count(LSU.LICENSESHARE_USER_ID) > 0 or min(PRODUCTINST_D_LICENSE_ID) > 0) then 2 WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS = 1) > 0 THEN 2 when count(swcAllowed.SWPROFILECONTENT_PRODUCT_ID) > 0 and (max(swpAllowed.SWPROFILE_FLAGS) & " + GLOBAL.SWPROFILE_FLAGS_DISABLEUNINSTALL + ") > 0 then 4 when count(swcAllowed.SWPROFILECONTENT_PRODUCT_ID) > 0 then 5 " +
           "when count(swcDisallowed.SWPROFILECONTENT_PRODUCT_ID) > 0 then 1 when count(swcAllowedC.SWPROFILECONTENT_PRODUCT_ID) > 0 then 5 when count(swcDisallowedC.SWPROFILECONTENT_PRODUCT_ID) > 0 then 1 else 0 end as ALLOWED, "+
           "case when (max(PRODUCTLICENSING_FLAGS) & 2) = 2 then '-' when (count(LSC.LICENSESHARE_COMPUTER_ID) > 0 or min(PRODUCTINST_D_LICENSE_ID) > 0) then '1' when (count(LSU.LICENSESHARE_USER_ID) > 0 or min(PRODUCTINST_D_LICENSE_ID) > 0) then '1' WHEN (select count(*) from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID and LICENSE_COUNT = -1 and LICENSE_STATUS = 1) > 0 THEN '1' else '0' end as LICENSED, '' as LICENSE_INSTALLKEY, '' as LICENSE_CATEGORY " +
           "from vProduct left join TProductInst on PRODUCT_ID = PRODUCTINST_PRODUCT_ID and PRODUCTINST_ADDITION > 1 and PRODUCTINST_COMPUTER_ID = @nComputerID " +
@@ -1140,7 +1139,7 @@ public partial class Computer : BasePage
         Label PATH = (Label)row.FindControl("PATH");
 
         string sType = "CH";
-        string sProduct = "";
+        string sCategory = "";
         string sDescription = "";
         string sBusinessService = "pcat:400202";
 
@@ -1150,7 +1149,7 @@ public partial class Computer : BasePage
           {
             sType = "R";
             sBusinessService = "pcat:400208";
-            sProduct = "Služby koncových zariadení. Odinštalácia neautorizovaného SW"; // sCategory
+            sCategory = "Služby koncových zariadení. Odinštalácia neautorizovaného SW";
             sDescription = "Odinštalácia neautorizovaného SW\r\n";
             sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME%\r\n";
             sDescription += "SW produkt:  \r\n";
@@ -1160,7 +1159,7 @@ public partial class Computer : BasePage
           else
           {
             sBusinessService = "chgcat:400127";
-            sProduct = "SW.Neautorizovaný SW - Nová aplikácia"; // sCategory
+            sCategory = "SW.Neautorizovaný SW - Nová aplikácia";
             sDescription = "Legalizacia neautorizovaného SW - \r\nZoznam PC na Legalizaciu:\r\n";
             sDescription += "\r\nMeno PC  PC S/N   Vlastnik PC  osobne cislo\r\n";
             sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME% %USER_NUMBER%\r\n";
@@ -1174,7 +1173,7 @@ public partial class Computer : BasePage
           if (!bLegalize)
           {
             sBusinessService = "chgcat:400128";
-            sProduct = "SW.Autorizovaný SW - Odinštalácia"; // sCategory       
+            sCategory = "SW.Autorizovaný SW - Odinštalácia";
             sDescription = "Odinštalácia autorizovaného prideleného SW\r\n";
 			      sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME%\r\n";
             sDescription += "Pridelené SW Produkty: \r\n";
@@ -1193,7 +1192,7 @@ public partial class Computer : BasePage
           else
           {
             sBusinessService = "chgcat:400003";
-            sProduct = "SW.Autorizovaný SW - Inštalácia"; // sCategory      
+            sCategory = "SW.Autorizovaný SW - Inštalácia";
             sDescription = "Legalizacia autorizovaného prideleného SW\r\n";
             sDescription += "%COMPUTERNAME% %PRODUCTNUMBER% %USERNAME%\r\n";
             sDescription += "Pridelené SW Produkty:\r\n";
@@ -1225,15 +1224,15 @@ public partial class Computer : BasePage
         string sRequestorName = GLOBAL.GetObjectString(System.Web.HttpContext.Current.Session["Username"]);
         if (sRequestorName.Length > 0)
         {
-          if (SdRequest.CreateSdRequest(sRequestorName, sUsername, ProductNumber.Text, sType, sBusinessService, sProduct, sDescription))
+          if (SdRequest.CreateSdRequest(sRequestorName, sUsername, ProductNumber.Text, sType, sBusinessService, sCategory, sDescription))
           {
             int numberOfRows = GLOBAL.SqlGetNumber("select count(*) from TUninstallation where UNINSTALLATION_COMPUTER_ID = " + nID + " and UNINSTALLATION_PRODUCT_ID = " + nProductID);
             if (numberOfRows == 0)
             {
-              int nUserName = GLOBAL.GetObjectInt(System.Web.HttpContext.Current.Session["UserID"]);
+              int nAdminID = GLOBAL.GetObjectInt(System.Web.HttpContext.Current.Session["UserID"]);
 
               string sQueryTmp = "insert into TUninstallation values (convert(datetime, '" + strDateTimeLocal + "', 120), " + nID + ", " + nProductID + ", " +
-                                  nUserName + ", 0, " + (int)(bLegalize ? GLOBAL.UninstallationType.AUTHORIZED : GLOBAL.UninstallationType.UNINSTALL) + ", 0, '" + sProduct.Replace("'", "''") + "', '" + sDescription.Replace("'", "''") + "', 0)";
+                                  nAdminID + ", 0, " + (int)(bLegalize ? GLOBAL.UninstallationType.AUTHORIZED : GLOBAL.UninstallationType.UNINSTALL) + ", 0, '" + sCategory.Replace("'", "''") + "', '" + sDescription.Replace("'", "''") + "', 0)";
 
               GLOBAL.SqlExecute(sQueryTmp);
             }

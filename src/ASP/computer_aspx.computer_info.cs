@@ -258,7 +258,7 @@ namespace ASP {
             // for the request's current culture. Convert.ToString gives an empty string for a null
             // object, so a resource lookup that returns null leaves the heading blank instead of
             // throwing.
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "Computer"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "Computer"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
@@ -312,7 +312,7 @@ namespace ASP {
             @__ctrl.SkinID = "RightLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "LabelComputerName_2";
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "ComputerName"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "ComputerName"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
@@ -371,7 +371,7 @@ namespace ASP {
             @__ctrl.SkinID = "RightLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "LabelRegisterNumber_2";
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "RegisterNumber"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "RegisterNumber"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
@@ -456,7 +456,7 @@ namespace ASP {
             @__ctrl.SkinID = "RightLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "LabelModel_2";
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "Model"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "Model"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
@@ -599,7 +599,7 @@ namespace ASP {
             @__ctrl.SkinID = "RightLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "LabelProductNumber_2";
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "ProductNumber"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "ProductNumber"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         
@@ -736,7 +736,7 @@ namespace ASP {
             @__ctrl.SkinID = "RightLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "LabelScanDate_2";
-            @__ctrl.Text = System.Convert.ToString(((object)(this.GetGlobalResourceObject("Resource", "ScanDate"))), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "ScanDate"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         

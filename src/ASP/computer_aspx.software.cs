@@ -4,7 +4,7 @@ namespace ASP {
     
     
     /// <summary>
-    ///computer_aspx 的包装控件。
+    ///computer_aspx class.
     ///</summary>
     public partial class computer_aspx : global::Computer, global::System.Web.IHttpHandler {
         
@@ -140,7 +140,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///chkSelect 控件数据绑定方法。
+        ///chkSelect control data binding method.
         ///</summary>
         public void __DataBinding__control132(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.CheckBox target;
@@ -170,7 +170,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Image_Legalize 控件数据绑定方法。
+        ///Image_Legalize control data binding method.
         ///</summary>
         public void __DataBinding__control133(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Image target;
@@ -197,7 +197,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Image_Uninstall 控件数据绑定方法。
+        ///Image_Uninstall control data binding method.
         ///</summary>
         public void __DataBinding__control134(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Image target;
@@ -270,7 +270,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///PRODUCT 控件数据绑定方法。
+        ///PRODUCT control data binding method.
         ///</summary>
         public void __DataBinding__control139(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target;
@@ -416,7 +416,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///SWPROFILE 控件数据绑定方法。
+        ///SWPROFILE control data binding method.
         ///</summary>
         public void __DataBinding__control151(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target;
@@ -456,7 +456,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///PATH 控件数据绑定方法。
+        ///PATH control data binding method.
         ///</summary>
         public void __DataBinding__control154(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target;
@@ -503,7 +503,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///OWNER 控件数据绑定方法。
+        ///OWNER control data binding method.
         ///</summary>
         public void __DataBinding__control157(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target;
@@ -624,7 +624,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///LICENSED 控件数据绑定方法。
+        ///LICENSED control data binding method.
         ///</summary>
         public void __DataBinding__control166(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target;

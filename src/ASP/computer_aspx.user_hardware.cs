@@ -15,7 +15,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         // this.Phone.
         base.Phone = @__ctrl;
         // No SkinID is set, so the default TextBox skin of the stylesheet theme applies.
-        this.Phone.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        this.Phone.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "Phone";
         return @__ctrl;
     }
@@ -186,7 +186,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         // SkinID must be set before ApplyStyleSheetSkin, or the default Label skin is applied
         // instead of LongLabel.
         @__ctrl.SkinID = "LongLabel";
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "LabelHardware";
         // Header and button texts all come from the global Resource file. A missing key yields an
         // empty string, not an error.
@@ -217,7 +217,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         System.Web.UI.WebControls.Label @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.Label();
         @__ctrl.TemplateControl = this;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "ADDITION";
         // The stylesheet skin was already applied on the line above. Turning theming off here
         // affects only later page-theme skins.
@@ -541,7 +541,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         @__ctrl = new System.Web.UI.WebControls.GridView();
         base.GridView2 = @__ctrl;
         @__ctrl.TemplateControl = this;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "GridView2";
         @__ctrl.Attributes["class"] = "PrintedGridView";
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
@@ -574,7 +574,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         @__ctrl = new System.Web.UI.WebControls.Button();
         base.Button_Export_Hardware = @__ctrl;
         @__ctrl.TemplateControl = this;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "Button_Export_Hardware";
         @__ctrl.ToolTip = System.Convert.ToString(base.GetGlobalResourceObject("Resource", "ExportToExcel"), System.Globalization.CultureInfo.CurrentCulture);
         // The Export button raises a normal postback. Its click handler builds the spreadsheet
@@ -590,7 +590,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         System.Web.UI.WebControls.Button @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.Button();
         base.Button_Uninstall = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "Button_Uninstall";
         @__ctrl.ToolTip = System.Convert.ToString(base.GetGlobalResourceObject("Resource", "RequestUninstallationTooltip"), System.Globalization.CultureInfo.CurrentCulture);
         @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("Resource", "Uninstallation"), System.Globalization.CultureInfo.CurrentCulture);
@@ -606,7 +606,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         base.LabelToEmail = @__ctrl;
         // Set before ApplyStyleSheetSkin so the RightLongLabel skin is chosen.
         @__ctrl.SkinID = "RightLongLabel";
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "LabelToEmail";
         // The label, the recipient list and the Legalize button start hidden. They render only
         // once other page code sets Visible to true.
@@ -621,7 +621,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         System.Web.UI.WebControls.DropDownList @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.DropDownList();
         base.ToEmailList = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         // Set after ApplyStyleSheetSkin, so the stylesheet skin still styles the list. Only
         // page-theme skins are turned off.
         @__ctrl.EnableTheming = false;
@@ -638,7 +638,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         System.Web.UI.WebControls.Button @__ctrl;
         @__ctrl = new System.Web.UI.WebControls.Button();
         base.Button_Legalize = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "Button_Legalize";
         // The Legalize button starts hidden, while the Uninstall button above starts visible. Its
         // click handler runs only for a postback from a rendered button.
@@ -692,7 +692,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         base.LabelInformation = @__ctrl;
         @__ctrl.TemplateControl = this;
         @__ctrl.SkinID = "LongLabel";
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "LabelInformation";
         @__ctrl.Font.Bold = true;
         // The bold information label starts hidden and without text. Page code must set both
@@ -708,7 +708,7 @@ public partial class computer_aspx : Computer, IHttpHandler
         @__ctrl = new System.Web.UI.WebControls.Label();
         base.LabelSoftware = @__ctrl;
         @__ctrl.SkinID = "LongLabel";
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(System.Web.UI.TemplateControl)(this)));            
+        @__ctrl.ApplyStyleSheetSkin(this);            
         @__ctrl.ID = "LabelSoftware";
         // The heading text comes from the global Resource file under the key ReportByProducts, so
         // it follows the request's UI culture.
