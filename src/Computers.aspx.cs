@@ -215,33 +215,33 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
         int nIsDelegate = GLOBAL.GetObjectInt(Session["IsDelegate"]);
         int nProductID = GLOBAL.GetObjectInt(Request.QueryString["ProductID"]);
 
-        string sNoFilter = "";
-        string sAdmin = "";
-        string s = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
+        string sUninstallationDate = "";
+        string sAdminID = "";
+        string sUninstallation = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
 
-        if (GLOBAL.m_nCustomer == nCustomerPelneLio && s.Length > 0)
+        if (GLOBAL.m_nCustomer == nCustomerPelneLio && sUninstallation.Length > 0)
         {
-            bool bDisallow = false;
-            int nSubsidiary = 0;
-            GLOBAL.ParseUninstallation(s, ref sNoFilter, ref sAdmin, ref nSubsidiary, ref nProductID, ref nUserID3);
-            nEmailUserID = nSubsidiary;
+            bool bIsApprover = false;
+            int nAdminID = 0;
+            GLOBAL.ParseUninstallation(sUninstallation, ref sUninstallationDate, ref sAdminID, ref nAdminID, ref nProductID, ref nUserID3);
+            nEmailUserID = nAdminID;
             ViewState["UserID3"] = nUserID3;
-            int nCurGroupID3 = GLOBAL.SqlGetNumber("select USER_GROUP_ID from TUser where USER_ID = " + nSubsidiary.ToString());
-            while (nCurGroupID3 > 0 && nSubsidiary > 0)
+            int nCurGroupID = GLOBAL.SqlGetNumber("select USER_GROUP_ID from TUser where USER_ID = " + nAdminID.ToString());
+            while (nCurGroupID > 0 && nAdminID > 0)
             {
                 ArrayList mapuserids = new ArrayList();
-                GLOBAL.SqlGetIntArray("select USER_ID from TUser, TGroup, LEGALIZATION where USER_NUMBER = OSC and GROUP_IDENTIFIER = OJ and GROUP_ID = " + nCurGroupID3.ToString(), "USER_ID", ref mapuserids);
+                GLOBAL.SqlGetIntArray("select USER_ID from TUser, TGroup, LEGALIZATION where USER_NUMBER = OSC and GROUP_IDENTIFIER = OJ and GROUP_ID = " + nCurGroupID.ToString(), "USER_ID", ref mapuserids);
                 for (int k = 0; k < mapuserids.Count; k++)
                 {
                     if (nUserID == GLOBAL.GetObjectInt(mapuserids[k]))
                     {
-                        bDisallow = true;
+                        bIsApprover = true;
                         break;
                     }
                 }
-                nCurGroupID3 = GLOBAL.SqlGetNumber("select GROUP_PARENT_ID from TGroup where GROUP_ID = " + nCurGroupID3.ToString());
+                nCurGroupID = GLOBAL.SqlGetNumber("select GROUP_PARENT_ID from TGroup where GROUP_ID = " + nCurGroupID.ToString());
             }
-            if (!bDisallow)
+            if (!bIsApprover)
             {
                 Response.Redirect("Default.aspx");
             }
@@ -356,10 +356,10 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                 {
                     cn.Open();
 
-                    string s3 = "select PRODUCT_NAME + ' ' + PRODUCT_VERSION as PRODUCT1, MANUFACTURER_NAME, PRODUCTCATEGORY_NAME from vProduct inner join vManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY where PRODUCT_ID = " + nProductID.ToString();
-                    s3 = GLOBAL.BuildQuery(s3);
+                    string sProductQuery = "select PRODUCT_NAME + ' ' + PRODUCT_VERSION as PRODUCT1, MANUFACTURER_NAME, PRODUCTCATEGORY_NAME from vProduct inner join vManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY where PRODUCT_ID = " + nProductID.ToString();
+                    sProductQuery = GLOBAL.BuildQuery(sProductQuery);
 
-                    OleDbCommand cmd = new OleDbCommand(s3, cn);
+                    OleDbCommand cmd = new OleDbCommand(sProductQuery, cn);
                     OleDbDataReader rdr = cmd.ExecuteReader();
                     if (rdr.Read())
                     {
@@ -371,18 +371,18 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                     rdr.Close();
 
                     {
-                        string s34;
+                        string sUserQuery;
 
                         if (GLOBAL.m_bOracle == 0)
                         {
-                            s34 = "select top 1 * from TUser where USER_ID = " + nEmailUserID.ToString();
+                            sUserQuery = "select top 1 * from TUser where USER_ID = " + nEmailUserID.ToString();
                         }
                         else if (GLOBAL.m_bOracle == 1)
-                            s34 = "select * from TUser where USER_ID = " + nEmailUserID.ToString() + " and ROWNUM <= 1";
+                            sUserQuery = "select * from TUser where USER_ID = " + nEmailUserID.ToString() + " and ROWNUM <= 1";
                         else
-                            s34 = "select * from TUser where USER_ID = " + nEmailUserID.ToString() + " limit 1";
+                            sUserQuery = "select * from TUser where USER_ID = " + nEmailUserID.ToString() + " limit 1";
 
-                        cmd = new OleDbCommand(s34, cn);
+                        cmd = new OleDbCommand(sUserQuery, cn);
                         rdr = cmd.ExecuteReader();
                         if (rdr.Read())
                         {
@@ -399,7 +399,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                 } catch (Exception exc)
                 {
                     Label1.Visible = true;
-                    Label1.Text = Resources.Resource.Error + " 03: " + exc.Message.ToString();
+                    Label1.Text = Resources.Resource.Error + " 03: " + exc.Message;
                     GLOBAL.LogMsg(Label1.Text);
                 }
 
@@ -430,7 +430,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
             }
 
             string sComputersFilter = Convert.ToString(Session["ReportFilter2"]);
-            if (s.Length == 0)
+            if (sUninstallation.Length == 0)
             {
                 q = q + " and COMPUTER_ID in (" + sComputersFilter + " and PRODUCT_ID = " + nProductID.ToString() + ")";
             }
@@ -439,10 +439,10 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                 requester_info.Visible = true;
                 submitter_info.Visible = true;
 
-                string sW = " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString() + " and UNINSTALLATION_DATE = '" + sNoFilter.Replace("'", "''") + "' and UNINSTALLATION_ADMIN_ID = " + GLOBAL.GetObjectInt(sAdmin).ToString();
-                q = q + sW;
-                int cc = GLOBAL.SqlGetNumber("select count(*) from TUninstallation where 1=1" + sW);
-                if (cc == 0)
+                string sWhere = " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString() + " and UNINSTALLATION_DATE = '" + sUninstallationDate.Replace("'", "''") + "' and UNINSTALLATION_ADMIN_ID = " + GLOBAL.GetObjectInt(sAdminID).ToString();
+                q = q + sWhere;
+                int nUninstallationCount = GLOBAL.SqlGetNumber("select count(*) from TUninstallation where 1=1" + sWhere);
+                if (nUninstallationCount == 0)
                 {
                     Response.Redirect("Default.aspx?Error=2");
                     return;
@@ -577,7 +577,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
         {
             CheckBox cb = (CheckBox)e.Row.FindControl("chkSelect");
             HyperLink hl = (HyperLink)e.Row.FindControl("ComputerPageLink");
-            Label lbl1 = (Label)e.Row.FindControl("ALLOWED");
+            Label lblAllowed = (Label)e.Row.FindControl("ALLOWED");
             Label lblLicense = (Label)e.Row.FindControl("LabelLicense");
 
             cb.Attributes.Add("onclick", "chkCount2(this,null)");
@@ -596,9 +596,9 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                 {
                     int nProductID = GLOBAL.GetObjectInt(Request.QueryString["ProductID"]);
 
-                    Label lblPL = (Label)e.Row.FindControl("PRODUCT_LICENSING");
+                    Label lblProductLicensing = (Label)e.Row.FindControl("PRODUCT_LICENSING");
 
-                    string sText = lbl1.Text;
+                    string sAllowed = lblAllowed.Text;
                     
                     System.Drawing.Color rowColor = System.Drawing.Color.FromArgb(0x92, 0xD0, 0x50);
 
@@ -612,50 +612,50 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         }
                         if (bFreeware || GLOBAL.mapSwAuthorized.ContainsKey(nProductID))
                         {
-                            lbl1.Text = Resources.Resource.AuthorizedSW;
-                            if ((sText == "2" && (lblPL.Text == "1" || lblPL.Text == "3" || lblPL.Text == "4")) || lblPL.Text == "2")
+                            lblAllowed.Text = Resources.Resource.AuthorizedSW;
+                            if ((sAllowed == "2" && (lblProductLicensing.Text == "1" || lblProductLicensing.Text == "3" || lblProductLicensing.Text == "4")) || lblProductLicensing.Text == "2")
                             {
                                 hiddenSum2.Value = (GLOBAL.GetObjectInt(hiddenSum2.Value) + 1).ToString();
                                 rowColor = System.Drawing.Color.FromArgb(0x92, 0xD0, 0x50);
-                                lbl1.Text += " " + Resources.Resource.Assigned;
-                                if (bFreeware) lbl1.Text += " " + Resources.Resource.Basic;
+                                lblAllowed.Text += " " + Resources.Resource.Assigned;
+                                if (bFreeware) lblAllowed.Text += " " + Resources.Resource.Basic;
                             }
                             else
                             {
                                 hiddenSum1.Value = (GLOBAL.GetObjectInt(hiddenSum1.Value) + 1).ToString();
                                 rowColor = System.Drawing.Color.FromArgb(0xFF, 0x00, 0x00);
-                                lbl1.Text += " " + Resources.Resource.Unassigned;
+                                lblAllowed.Text += " " + Resources.Resource.Unassigned;
                             }
                         }
                         else
                         {
                             hiddenSum1.Value = (GLOBAL.GetObjectInt(hiddenSum1.Value) + 1).ToString();
                             rowColor = System.Drawing.Color.FromArgb(0xFF, 0x00, 0x00);
-                            lbl1.Text = Resources.Resource.UnauthorizedSW;
+                            lblAllowed.Text = Resources.Resource.UnauthorizedSW;
                         }
-                        if (sText == "7")
+                        if (sAllowed == "7")
                         {
                             rowColor = System.Drawing.Color.FromArgb(0x80, 0x80, 0x80);
-                            lbl1.Text = Resources.Resource.NotInstalled;
+                            lblAllowed.Text = Resources.Resource.NotInstalled;
                         }
                     }
                     else
                     {
-                        if (lbl1.Text == "0")
+                        if (lblAllowed.Text == "0")
                         {
                             rowColor = System.Drawing.Color.FromArgb(0xFF, 0x00, 0x00);
-                            lbl1.Text = Resources.Resource.UnauthorizedSW + ", " + Resources.Resource.Unassigned;
+                            lblAllowed.Text = Resources.Resource.UnauthorizedSW + ", " + Resources.Resource.Unassigned;
                         }
 
-                        if (lbl1.Text == "2")
+                        if (lblAllowed.Text == "2")
                         {
                             rowColor = System.Drawing.Color.FromArgb(0x92, 0xD0, 0x50);
-                            lbl1.Text = Resources.Resource.AuthorizedSW + ", " + Resources.Resource.Assigned;
+                            lblAllowed.Text = Resources.Resource.AuthorizedSW + ", " + Resources.Resource.Assigned;
                         }
 
                         if (hl.Font.Bold == false)
                         {
-                            lbl1.Text = Resources.Resource.NotScanned1;
+                            lblAllowed.Text = Resources.Resource.NotScanned1;
                             rowColor = System.Drawing.Color.FromArgb(0x80, 0x80, 0x80);
                         }
                     }
@@ -664,23 +664,23 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                 }
                 else if (GLOBAL.m_nCustomer == nCustomerPelneLio)
                 {
-                    String s = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
-                    if (s.Length > 0)
+                    String sUninstallation = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
+                    if (sUninstallation.Length > 0)
                     {
-                        string sNoFilter = ""; string sAdmin = "";
-                        int nSubsidiary = 0;
+                        string sUninstallationDate = ""; string sAdminID = "";
+                        int nAdminID = 0;
                         int nUserID3 = 0;
                         int nProductID = 0;
-                        GLOBAL.ParseUninstallation(s, ref sNoFilter, ref sAdmin, ref nSubsidiary, ref nProductID, ref nUserID3);
+                        GLOBAL.ParseUninstallation(sUninstallation, ref sUninstallationDate, ref sAdminID, ref nAdminID, ref nProductID, ref nUserID3);
 
                         int nComputerID = GLOBAL.GetObjectInt(GridView1.DataKeys[e.Row.RowIndex].Value);
 
-                        int nAuditing = GLOBAL.SqlGetNumber("select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString() + " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString() + " and UNINSTALLATION_ADMIN_ID = " + nSubsidiary.ToString());
+                        int nUninstallationType = GLOBAL.SqlGetNumber("select UNINSTALLATION_TYPE from TUninstallation where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString() + " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString() + " and UNINSTALLATION_ADMIN_ID = " + nAdminID.ToString());
                         RadioButtonList rbl = (RadioButtonList)e.Row.FindControl("RadioLegUninst"); rbl.Visible = true; rbl.Items[0].Attributes.Add("title", Resources.Resource.SelectToUninstall); rbl.Items[1].Attributes.Add("title", Resources.Resource.SelectToLegalize);
-                        if ((nAuditing & 65536) > 0 || (nAuditing & 32768) > 0)
+                        if ((nUninstallationType & 65536) > 0 || (nUninstallationType & 32768) > 0)
                         {
                             rbl.Enabled = false; Button_Send.Enabled = false;
-                            rbl.SelectedValue = (nAuditing & 2).ToString();
+                            rbl.SelectedValue = (nUninstallationType & 2).ToString();
                         }
                         else
                         {
@@ -692,7 +692,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         }
                     }
 
-                    if (lbl1 != null)
+                    if (lblAllowed != null)
                     {
                         System.Drawing.Color rowColor = System.Drawing.Color.Black;
 
@@ -711,12 +711,12 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         }
                         else
                         {
-                            if (lbl1.Text == "4" || lbl1.Text == "7")
+                            if (lblAllowed.Text == "4" || lblAllowed.Text == "7")
                             {
                                 cb.Enabled = false;
                                 cb.Visible = false;
                             }
-                            if (lbl1.Text == "2" || lbl1.Text == "5")
+                            if (lblAllowed.Text == "2" || lblAllowed.Text == "5")
                             {
                                 if (imgUn.Visible == false && imgLe.Visible == false)
                                 {
@@ -724,39 +724,39 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                                     cb.Enabled = true;
                                 }
                             }
-                            if (lbl1.Text == "1" || lbl1.Text == "0" || lbl1.Text == "6")
+                            if (lblAllowed.Text == "1" || lblAllowed.Text == "0" || lblAllowed.Text == "6")
                             {
                                 hiddenSum1.Value = (GLOBAL.GetObjectInt(hiddenSum1.Value) + 1).ToString();
                             }
-                            if (lbl1.Text == "2" || lbl1.Text == "4" || lbl1.Text == "5")
+                            if (lblAllowed.Text == "2" || lblAllowed.Text == "4" || lblAllowed.Text == "5")
                             {
                                 hiddenSum2.Value = (GLOBAL.GetObjectInt(hiddenSum2.Value) + 1).ToString();
                             }
                         }
 
-                        if (lblLicense.Text == Resources.Resource.Yes) lbl1.Text = "2";
+                        if (lblLicense.Text == Resources.Resource.Yes) lblAllowed.Text = "2";
 
-                        if (lbl1.Text == "1" || lbl1.Text == "0")
+                        if (lblAllowed.Text == "1" || lblAllowed.Text == "0")
                         {
                             rowColor = System.Drawing.Color.FromArgb(255, 0, 0);
                         }
-                        if (lbl1.Text == "2")
+                        if (lblAllowed.Text == "2")
                         {
                             rowColor = System.Drawing.Color.FromArgb(146, 208, 80);
                         }
 
-                        lbl1.Text = GLOBAL.GetType(lbl1.Text, null, ref rowColor);
+                        lblAllowed.Text = GLOBAL.GetType(lblAllowed.Text, null, ref rowColor);
 
                         e.Row.Cells[18].BackColor = rowColor;
                     }
                 }
                 else
                 {
-                    if (lbl1 != null)
+                    if (lblAllowed != null)
                     {
                         System.Drawing.Color rowColor = System.Drawing.Color.Black;
 
-                        lbl1.Text = GLOBAL.GetType(lbl1.Text, null, ref rowColor);
+                        lblAllowed.Text = GLOBAL.GetType(lblAllowed.Text, null, ref rowColor);
 
                         e.Row.Cells[18].BackColor = rowColor;
                         e.Row.Cells[18].ForeColor = System.Drawing.Color.Black;
@@ -888,8 +888,8 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                     {
                         e.Row.Cells[0].Visible = true;
 
-                        String s = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
-                        if (s.Length > 0)
+                        String sUninstallation = GLOBAL.GetObjectString(Request.QueryString["Uninstallation"]);
+                        if (sUninstallation.Length > 0)
                         {
                             e.Row.Cells[0].Visible = false;
                             e.Row.Cells[1].Visible = true;
@@ -1152,11 +1152,11 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
         string sComputerName = "";
         string sOrganization = "";
 
-        string sMailVar = "";
+        string sToEmail = "";
         string sDescr = System.Convert.ToString(Session["Name"]);
         string sEmail = System.Convert.ToString(Session["Email"]);
         string sBody = "";
-        string sBody2 = "";
+        string sSubject = "";
 
         #region uninstall & legalize
         for (int rowIndex = 0; rowIndex < GridView1.Rows.Count; rowIndex++)
@@ -1169,7 +1169,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
             TextBox textBox = (TextBox)grs.FindControl("Note");
             if (chkremove != null)
             {
-                sMailVar = "";
+                sToEmail = "";
 
                 bool bChecked = (chkremove.Enabled && chkremove.Checked);
                 if (sUninstallation.Length > 0 && rbl.Enabled)
@@ -1191,42 +1191,42 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         if (sNote.Length > 255) sNote = sNote.Substring(0, 255);
                         string sNoteSql = sNote.Replace("'", "''");
                         int nComputerID = Convert.ToInt32(GridView1.DataKeys[rowIndex].Value);
-                        int nAuditing = bUninstall ? 0 : 2;
+                        int nUninstallationType = bUninstall ? 0 : 2;
                         if (GLOBAL.m_nCustomer == nCustomerPelneLio)
                         {
                             if (bLegalize && sUninstallation.Length > 0)
                             {
-                                nAuditing |= 65536;
+                                nUninstallationType |= 65536;
                             }
                             if (bUninstall)
                             {
-                                nAuditing |= 66560;
+                                nUninstallationType |= 66560;
                             }
-                            Label ALLOWED = (Label)grs.FindControl("ALLOWED");
-                            if (ALLOWED.Text == Resources.Resource.Allowed)
+                            Label lblAllowed = (Label)grs.FindControl("ALLOWED");
+                            if (lblAllowed.Text == Resources.Resource.Allowed)
                             {
-                                nAuditing |= 4;
+                                nUninstallationType |= 4;
                             }
                         }
 
-                        string sNoFilter = "";
-                        int nCC = 0;
+                        string sUninstallationDate = "";
+                        int nUserID3 = 0;
                         if (sUninstallation.Length > 0)
                         {
-                            int nSubsidiary = 0;
-                            string sToEmailUserID = "";
-                            GLOBAL.ParseUninstallation(sUninstallation, ref sNoFilter, ref sToEmailUserID, ref nSubsidiary, ref nProductID, ref nCC);
-                            nUserID = GLOBAL.GetObjectInt(sToEmailUserID);
+                            int nAdminID = 0;
+                            string sAdminID = "";
+                            GLOBAL.ParseUninstallation(sUninstallation, ref sUninstallationDate, ref sAdminID, ref nAdminID, ref nProductID, ref nUserID3);
+                            nUserID = GLOBAL.GetObjectInt(sAdminID);
                         }
 
                         int nUninstallation = GLOBAL.SqlGetNumber("select count(*) from TUninstallation where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString() + " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString() + " and UNINSTALLATION_ADMIN_ID = " + nUserID.ToString());
                         if (nUninstallation > 0)
                         {
-                            string s = "update TUninstallation set UNINSTALLATION_TYPE = " + nAuditing.ToString() + ", UNINSTALLATION_NOTE = '" + sNoteSql + "' where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString()
+                            string sUpdate = "update TUninstallation set UNINSTALLATION_TYPE = " + nUninstallationType.ToString() + ", UNINSTALLATION_NOTE = '" + sNoteSql + "' where UNINSTALLATION_COMPUTER_ID = " + nComputerID.ToString()
                                 + " and UNINSTALLATION_ADMIN_ID = " + nUserID.ToString()
                                 + " and UNINSTALLATION_PRODUCT_ID = " + nProductID.ToString()
-                                + (sNoFilter.Length > 0 ? " and UNINSTALLATION_DATE = '" + sNoFilter.Replace("'", "''") + "'" : "");
-                            GLOBAL.SqlExecute(s);
+                                + (sUninstallationDate.Length > 0 ? " and UNINSTALLATION_DATE = '" + sUninstallationDate.Replace("'", "''") + "'" : "");
+                            GLOBAL.SqlExecute(sUpdate);
                         }
                         if (nUninstallation == 0)
                         {
@@ -1234,7 +1234,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                             string sq = "insert into TUninstallation values (convert(datetime, '" + tnow + "', 120),  " + nComputerID.ToString()
                                 + "," + nProductID.ToString()
                                 + "," + nUserID.ToString()
-                                + ",0," + nAuditing.ToString()
+                                + ",0," + nUninstallationType.ToString()
                                 + ",0,'" + sNoteSql + "', '', 0)";
                             GLOBAL.SqlExecute(sq); // so we always save
                             sq = "select top 1 PRODUCT_NAME + ' ' + PRODUCT_VERSION as PRODUCT, FILEPATH_PATH from vProduct"
@@ -1278,17 +1278,17 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                             }
                             rdr.Close();
 
-                            string sTestText = Convert.ToString(ConfigurationManager.AppSettings["TestText"]);
+                            string sTestText = ConfigurationManager.AppSettings["TestText"];
 
                             if(GLOBAL.m_nCustomer == nCustomerBELVOVIO)
                             {
-                                String s2 = "";
+                                String sCategory = "";
                                 if (bUninstall)
-                                    s2 = "%CATEGORY=IT. Desktop. Služby. Odinstalace software\r\n";
+                                    sCategory = "%CATEGORY=IT. Desktop. Služby. Odinstalace software\r\n";
                                 else if (bLegalize)
-                                    s2 = "%CATEGORY=IT. Desktop. Služby. Nákup licence, instalace SW\r\n";
+                                    sCategory = "%CATEGORY=IT. Desktop. Služby. Nákup licence, instalace SW\r\n";
 
-                                sBody2 = "";
+                                sSubject = "";
                                 if (Convert.ToInt32(ConfigurationManager.AppSettings["SendEmails"]) > 0)
                                 {
                                     string sUserLogin = "";
@@ -1302,38 +1302,38 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                                     }
                                     rdr.Close();
 
-                                    string sBody3 = "";
+                                    string sMailBody = "";
 
                                     if (GLOBAL.m_nCustomer == nCustomerBELVOVIO)
                                     {
-                                        sBody2 = ConfigurationManager.AppSettings["Subject"];
-                                        sMailVar = ConfigurationManager.AppSettings["ToEmail"];
+                                        sSubject = ConfigurationManager.AppSettings["Subject"];
+                                        sToEmail = ConfigurationManager.AppSettings["ToEmail"];
 
                                         string sAffectedUser = Convert.ToString(Session["AffectedUserUsernameAndCompany"]);
                                         string sRequestorUser = Convert.ToString(Session["RequestorUsernameAndCompany"]);
 
-                                        sBody3 = "%REQUESTOR=" + sRequestorUser + "\r\n%AFFECTED_USER=" + sAffectedUser + "\r\n" + s2 + "%SUMMARY=" + sProduct + " na PC " + sComputerName + sTestText + "\r\n%DESCRIPTION=" + sContent + "\r\n%ORGANIZATION=" + sOrganization + "\r\n%PRIORITY=3\r\n";
+                                        sMailBody = "%REQUESTOR=" + sRequestorUser + "\r\n%AFFECTED_USER=" + sAffectedUser + "\r\n" + sCategory + "%SUMMARY=" + sProduct + " na PC " + sComputerName + sTestText + "\r\n%DESCRIPTION=" + sContent + "\r\n%ORGANIZATION=" + sOrganization + "\r\n%PRIORITY=3\r\n";
                                     }
 
                                     try
                                     {
                                         GLOBAL.LogMsg("Send from: " + sEmail);
 
-                                        SmtpClient cm = new SmtpClient();
+                                        SmtpClient smtp = new SmtpClient();
                                         MailMessage mail = new MailMessage();
-                                        cm.Host = ConfigurationManager.AppSettings["SmtpServer"];
-                                        cm.Port = System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
+                                        smtp.Host = ConfigurationManager.AppSettings["SmtpServer"];
+                                        smtp.Port = System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
                                         if (sDescr.Length < 4) sDescr = sEmail;
                                         mail.From = new MailAddress(sEmail, sDescr);
-                                        mail.Subject = sBody2;
+                                        mail.Subject = sSubject;
 
-                                        mail.To.Add(sMailVar);
+                                        mail.To.Add(sToEmail);
                                         string ccMail = ConfigurationManager.AppSettings["CcEmail"];
                                         if (ccMail.Length > 0) mail.CC.Add(ccMail);
 
                                         mail.IsBodyHtml = false;
-                                        mail.Body = sBody3;
-                                        cm.Send(mail);
+                                        mail.Body = sMailBody;
+                                        smtp.Send(mail);
 
                                         GLOBAL.LogMsg("Send OK");
                                     }
@@ -1341,7 +1341,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                                     {
                                         bOK = false;
                                         Label1.Visible = true;
-                                        Label1.Text = Resources.Resource.Error + " 01: " + exc.Message.ToString();
+                                        Label1.Text = Resources.Resource.Error + " 01: " + exc.Message;
                                         GLOBAL.LogMsg(Label1.Text);
                                     }
                                 }
@@ -1354,7 +1354,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                     {
                         bOK = false;
                         Label1.Visible = true;
-                        Label1.Text = Resources.Resource.Error + " 02: " + exc.Message.ToString();
+                        Label1.Text = Resources.Resource.Error + " 02: " + exc.Message;
                         GLOBAL.LogMsg(Label1.Text);
                     }
                     if (cn.State == ConnectionState.Open) cn.Close();
@@ -1371,7 +1371,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                     try
                     {
                         string sCcMail = "";
-                        sBody2 = LabelTitle.Text;
+                        sSubject = LabelTitle.Text;
 
                         string sContact = "";
                         if (bLegalize && ToEmailList.Visible)
@@ -1392,13 +1392,13 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
 
                         GLOBAL.LogMsg("Send from: " + sEmail + " To: " + sContact);
 
-                        SmtpClient cm = new SmtpClient();
+                        SmtpClient smtp = new SmtpClient();
                         MailMessage mail = new MailMessage();
-                        cm.Host = ConfigurationManager.AppSettings["SmtpServer"];
-                        cm.Port = System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
+                        smtp.Host = ConfigurationManager.AppSettings["SmtpServer"];
+                        smtp.Port = System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
                         if (sDescr.Length < 4) sDescr = sEmail;
                         mail.From = new MailAddress(sEmail, sDescr);
-                        mail.Subject = sBody2 + " " + Product.Text;
+                        mail.Subject = sSubject + " " + Product.Text;
 
                         mail.To.Add(sContact);
                         if (sCcMail.Length > 0) mail.CC.Add(sCcMail);
@@ -1412,12 +1412,12 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
 
                         tnow = tnow.Replace(' ', '@');
 
-                        string sTemp = "";
+                        string sApprovalUrl = "";
 
                         if (bLegalize)
                         {
-                            sTemp = Context.Request.Url.ToString() + "&Uninstallation=" + tnow + "@" + nUserID.ToString() + "@" + nProductID.ToString() + "@" + ToEmailList.SelectedValue;
-                            sTemp = sTemp.Replace("Computers.aspx","Default.aspx");
+                            sApprovalUrl = Context.Request.Url.ToString() + "&Uninstallation=" + tnow + "@" + nUserID.ToString() + "@" + nProductID.ToString() + "@" + ToEmailList.SelectedValue;
+                            sApprovalUrl = sApprovalUrl.Replace("Computers.aspx","Default.aspx");
                         }
                         string sPath = "";
                         if (bLegalize) 
@@ -1433,7 +1433,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         {
                             System.IO.StreamReader srdr = new System.IO.StreamReader(sPath, mail.BodyEncoding);
                             String text = srdr.ReadToEnd();
-                            text = text.Replace("http://v-auditpro/", sTemp);
+                            text = text.Replace("http://v-auditpro/", sApprovalUrl);
                             mail.Body += text;
                             mail.Body += "<br>";
                             mail.Body += "<hr>";
@@ -1442,7 +1442,7 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
                         catch(Exception exc)
                         {
                             Label1.Visible = true;
-                            Label1.Text = Resources.Resource.Error + " - " + sPath + " - " + exc.Message.ToString();
+                            Label1.Text = Resources.Resource.Error + " - " + sPath + " - " + exc.Message;
                             GLOBAL.LogMsg(Label1.Text);
                         }
                         
@@ -1467,14 +1467,14 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
 
                         mail.Body += GridViewExportUtil.GetHtml(GridView1);
 
-                        cm.Send(mail);
+                        smtp.Send(mail);
                         GLOBAL.LogMsg("Send OK");
                     }
                     catch (Exception exc)
                     {
                         bOK = false;
                         Label1.Visible = true;
-                        Label1.Text = Resources.Resource.Error + " 01: " + exc.Message.ToString();
+                        Label1.Text = Resources.Resource.Error + " 01: " + exc.Message;
                         GLOBAL.LogMsg(Label1.Text);
                     }
                 }
@@ -1529,12 +1529,12 @@ public partial class Computers: BasePage, System.Web.SessionState.IRequiresSessi
         return (GLOBAL.m_nCustomer == nCustomerPelneLio) || !GLOBAL.IsDbNull(obj);
     }
 
-    protected Control GetInfo1Control(string ID)
+    protected Control GetInfo1Control(string sID)
     {
-        System.Web.UI.UserControl infoEN = Info1EN;
-        String s = GLOBAL.GetObjectString(Context.Session["UserLanguage"]);
-        if (s == "cs-CZ" || s == "sk-SK")  { infoEN = Info1SK; }
-        if (s == "en-US") { infoEN = Info1EN; }
-        return infoEN.FindControl(ID);
+        System.Web.UI.UserControl info1Control = Info1EN;
+        String sLanguage = GLOBAL.GetObjectString(Context.Session["UserLanguage"]);
+        if (sLanguage == "cs-CZ" || sLanguage == "sk-SK")  { info1Control = Info1SK; }
+        if (sLanguage == "en-US") { info1Control = Info1EN; }
+        return info1Control.FindControl(sID);
     }
 }

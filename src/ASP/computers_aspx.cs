@@ -28,7 +28,7 @@ namespace ASP
             ASP.info1sk_ascx @__ctrl;
             @__ctrl = new ASP.info1sk_ascx();
             Info1SK = @__ctrl;
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(Page);
+            @__ctrl.InitializeAsUserControl(Page);
             @__ctrl.ID = "Info1SK";
             return @__ctrl;
         }
@@ -37,7 +37,7 @@ namespace ASP
             ASP.info1en_ascx @__ctrl;
             @__ctrl = new ASP.info1en_ascx();
             Info1EN = @__ctrl;
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(Page);
+            @__ctrl.InitializeAsUserControl(Page);
             @__ctrl.ID = "Info1EN";
             return @__ctrl;
         }
@@ -761,7 +761,7 @@ namespace ASP
             System.Web.UI.WebControls.HyperLink Target = ((System.Web.UI.WebControls.HyperLink)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
             Target.Font.Bold = IsComputerScanned(System.Web.UI.DataBinder.Eval(Container.DataItem, "COMPUTER_AUDITING"));
-            Target.NavigateUrl = System.Convert.ToString(System.Convert.ToString("Computer.aspx?ID=" + System.Web.UI.DataBinder.Eval(Container.DataItem, "COMPUTER_ID")) + "&Type=" + ViewState["Type"], System.Globalization.CultureInfo.CurrentCulture);
+            Target.NavigateUrl = System.Convert.ToString("Computer.aspx?ID=" + System.Web.UI.DataBinder.Eval(Container.DataItem, "COMPUTER_ID") + "&Type=" + ViewState["Type"], System.Globalization.CultureInfo.CurrentCulture);
             // The name shown goes through GLOBAL.GetFullOrNull with 0 as its second argument.
             Target.Text = System.Convert.ToString(GLOBAL.GetFullOrNull(System.Web.UI.DataBinder.Eval(Container.DataItem, "COMPUTER_NAME"), 0), System.Globalization.CultureInfo.CurrentCulture);
         }
