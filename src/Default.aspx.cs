@@ -35,7 +35,7 @@ public partial class _Default : BasePage
             LabelError.Visible = true;
         }
 
-        int nState = 0;
+        int nUserID = 0;
         if (IsPostBack)
         {
             Session["IncludeChildGroups"] = IncludeChildGroups.Checked ? 1 : 0;
@@ -270,7 +270,7 @@ public partial class _Default : BasePage
                     if (GLOBAL.m_nCustomer != GLOBAL.CUSTOMER_KB)
                         CurrentUser.Text = strUsername + " " + Convert.ToString(dr["USER_NUMBER"]) + " [" + Convert.ToString(dr["USER_NAME"]) + " " + Convert.ToString(dr["USER_SURNAME"] + "]");
 
-                    nState = Convert.ToInt32(dr["USER_ID"]);
+                    nUserID = Convert.ToInt32(dr["USER_ID"]);
 
                     // Group support
                     Session["GroupID"] = nPos = GLOBAL.GetObjectInt(dr["USER_GROUP_ID"]);
@@ -348,15 +348,15 @@ public partial class _Default : BasePage
                         }
                     }
 
-                    Session["UserID"] = nState;
+                    Session["UserID"] = nUserID;
                     Session["Name"] = Convert.ToString(dr["USER_NAME"]) + " " + Convert.ToString(dr["USER_SURNAME"]);
                     Session["Email"] = Convert.ToString(dr["USER_EMAIL"]);
                     string sNote = Convert.ToString(dr["USER_NOTE"]);
 
-                    if (GLOBAL.m_nCustomer != GLOBAL.CUSTOMER_RWESTANDARD && GLOBAL.m_nCustomer != GLOBAL.CUSTOMER_KB && ((nDefaultComputersRole & 1) == 1))
+                    if (GLOBAL.m_nCustomer != GLOBAL.CUSTOMER_RWESTANDARD && GLOBAL.m_nCustomer != GLOBAL.CUSTOMER_KB && ((nDefaultComputersRole & (int)GLOBAL.Role.Admin) == (int)GLOBAL.Role.Admin))
                         Button_ComputersAll.Visible = true;
 
-                    if ((nDefaultComputersRole & 1) == 1)
+                    if ((nDefaultComputersRole & (int)GLOBAL.Role.Admin) == (int)GLOBAL.Role.Admin)
                     {
                         LookupText.Visible = true;
                         LabelLookupComputer.Visible = true;
@@ -395,8 +395,8 @@ public partial class _Default : BasePage
 
                     if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_KB)
                     {
-                        Session["IsDelegate"] = GLOBAL.SqlGetNumber("select count(*) from Delegation, TUser where OSC_DELEG = USER_NUMBER and GETDATE() >= DATE_FROM and GETDATE() <= DATE_TO and USER_ID = " + nState);
-                        Session["DelegateGroupID"] = GLOBAL.SqlGetNumber("select u1.USER_GROUP_ID from Delegation inner join TUser u0 on OSC_DELEG = u0.USER_NUMBER inner join TUser u1 on OSC_HEAD = u1.USER_NUMBER where u0.USER_ID = " + nState);
+                        Session["IsDelegate"] = GLOBAL.SqlGetNumber("select count(*) from Delegation, TUser where OSC_DELEG = USER_NUMBER and GETDATE() >= DATE_FROM and GETDATE() <= DATE_TO and USER_ID = " + nUserID);
+                        Session["DelegateGroupID"] = GLOBAL.SqlGetNumber("select u1.USER_GROUP_ID from Delegation inner join TUser u0 on OSC_DELEG = u0.USER_NUMBER inner join TUser u1 on OSC_HEAD = u1.USER_NUMBER where u0.USER_ID = " + nUserID);
 
                         if ((nDefaultComputersRole & 2) > 0)
                             Settings.Visible = true;
@@ -424,7 +424,7 @@ public partial class _Default : BasePage
 
                     if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
                     {
-                        if ((nDefaultComputersRole & 1) == 1)
+                        if ((nDefaultComputersRole & (int)GLOBAL.Role.Admin) == (int)GLOBAL.Role.Admin)
                         {
                             Button_ComputersAll.Visible = true;
                             Button_ComputersAll.Text = Resources.Resource.ReportComputersSelectedCompany;
@@ -479,7 +479,7 @@ public partial class _Default : BasePage
                                 UserItem1List.Items.Insert(0, sNote);
                                 UserItem1List.Items[0].Value = sNote;
                                 UserItem1List.SelectedIndex = 0;
-                                if ((nDefaultComputersRole & 1) == 0)
+                                if ((nDefaultComputersRole & (int)GLOBAL.Role.Admin) == 0)
                                     UserItem1List.Enabled = false;
                             }
                         }
@@ -569,7 +569,7 @@ public partial class _Default : BasePage
 
                             GroupList.DataValueField = "GROUP_ID";
                             GroupList.DataTextField = "GROUP_NAME";
-                            GroupList.DataSource = GLOBAL.GetList("select GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 2) as GROUP_NAME from [dbo].[fnGetUserChildGroups] (" + nState.ToString() + ") order by GROUP_NAME desc");
+                            GroupList.DataSource = GLOBAL.GetList("select GROUP_ID, dbo.fGetGroupPathName(GROUP_ID, 2) as GROUP_NAME from [dbo].[fnGetUserChildGroups] (" + nUserID.ToString() + ") order by GROUP_NAME desc");
                             GroupList.DataBind();
                             GroupList.SelectedValue = Session["SelectedGroupID"].ToString();
                         }
@@ -659,44 +659,44 @@ public partial class _Default : BasePage
         s = s.TrimEnd(new char[] {}); 
         s = s.Replace("*", "");
         s = s.Replace("'", "''");
-        string user_name_filter = "";
+        string computersFilter = "";
 
         if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
         {
             AddComputersFilter(true);
-            user_name_filter = GLOBAL.GetObjectString(Session["ComputersFilter"]);
+            computersFilter = GLOBAL.GetObjectString(Session["ComputersFilter"]);
             int admin = GLOBAL.GetObjectInt(Session["Admin"]);
             int head = GLOBAL.GetObjectInt(Session["IsHead"]);
             if ((admin == 0) && (head > 0))
             {
                 int userID = GLOBAL.GetObjectInt(Session["UserID"]);
-                user_name_filter += " and USER_ID in (select USER_ID from dbo.fnGetHeadUsers(" + userID.ToString() + "))";
+                computersFilter += " and USER_ID in (select USER_ID from dbo.fnGetHeadUsers(" + userID.ToString() + "))";
             }
         }
 
-        Dictionary<string, string> mapUsers = new Dictionary<string, string>();
+        Dictionary<string, string> mapComputers = new Dictionary<string, string>();
         ResultsList.DataValueField = "GUID";
         ResultsList.DataTextField = "COMPUTER";
         if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
         {
             ResultsList.DataSource = GLOBAL.GetList("select COMPUTER_ID as GUID, COMPUTER_NAME as COMPUTER from TComputer left join TComputerShare on COMPUTER_ID = COMPUTERSHARE_COMPUTER_ID left join TUser on USER_ID = COMPUTERSHARE_USER_ID" +
                 " where ((COMPUTER_PRODUCTNUMBER like '%" + s + "%' or COMPUTER_NUMBER like '%" + s + "%' or COMPUTER_NAME like '%" + s + "%') or" +
-                " (USER_USERNAME like '%" + s + "%' or USER_NUMBER like '%" + s + "%' or USER_SURNAME like '%" + s + "%'))" + user_name_filter +
+                " (USER_USERNAME like '%" + s + "%' or USER_NUMBER like '%" + s + "%' or USER_SURNAME like '%" + s + "%'))" + computersFilter +
                 " group by COMPUTER_ID, COMPUTER_NUMBER, COMPUTER_MODEL, COMPUTER_NAME");
         }
         else
         {
             string filter = IncludeInactiveComputers.Checked ? "" : " and (COMPUTER_AUDITING & 2) = 2";
-            Dictionary<string, string> mapUsers2 = new Dictionary<string, string>();
+            Dictionary<string, string> mapUsers = new Dictionary<string, string>();
             string sqlCS = " collate SQL_Latin1_General_Cp1251_CI_AS ";
             string query = "select NEWID() as GUID, CASE WHEN (COMPUTER_AUDITING & 2) = 2 then '" + Resources.Resource.Active + " ' else '" + Resources.Resource.Inactive + "' end + ' ' + CASE WHEN COMPUTER_NAME = '' then 'N/A ' else COMPUTER_NAME end + ' ' + COMPUTER_NUMBER + ' ' + COMPUTER_PRODUCTNUMBER + ' ' + COMPUTER_MODEL + ' - ' + coalesce(max(USER_SURNAME + ' ' + USER_NAME), '') as COMPUTER, COMPUTER_ID, coalesce(USER_ID, 0) from TComputer " +
                 " left join TComputerShare on COMPUTER_ID = COMPUTERSHARE_COMPUTER_ID left join TUser on USER_ID = COMPUTERSHARE_USER_ID" +
                 " where ((COMPUTER_PRODUCTNUMBER" + sqlCS + "like '%" + s + "%' or COMPUTER_NUMBER" + sqlCS + "like '%" + s + "%' or COMPUTER_NAME" + sqlCS + "like '%" + s + "%') or" + 
-                " (USER_USERNAME" + sqlCS + "like '%" + s + "%' or USER_NUMBER" + sqlCS + "like '%" + s + "%' or USER_SURNAME" + sqlCS + "like '%" + s + "%'))" + user_name_filter + filter +
+                " (USER_USERNAME" + sqlCS + "like '%" + s + "%' or USER_NUMBER" + sqlCS + "like '%" + s + "%' or USER_SURNAME" + sqlCS + "like '%" + s + "%'))" + computersFilter + filter +
                 " group by COMPUTER_AUDITING, USER_ID, USER_SURNAME, USER_NAME, COMPUTER_NAME, COMPUTER_ID, COMPUTER_NUMBER, COMPUTER_PRODUCTNUMBER, COMPUTER_MODEL, COMPUTER_NAME order by USER_SURNAME, USER_NAME, (COMPUTER_AUDITING & 2) desc, COMPUTER_NAME";
-            ResultsList.DataSource = GLOBAL.GetList2(query, ref mapUsers, ref mapUsers2);
-            ViewState["ResultsListComputers"] = mapUsers;
-            ViewState["ResultsListUsers"] = mapUsers2;
+            ResultsList.DataSource = GLOBAL.GetList2(query, ref mapComputers, ref mapUsers);
+            ViewState["ResultsListComputers"] = mapComputers;
+            ViewState["ResultsListUsers"] = mapUsers;
         }
         ResultsList.DataBind();
 
@@ -711,12 +711,12 @@ public partial class _Default : BasePage
             ResultsList.Visible = true;
             LabelError.Visible = false;
 
-            int computerIndex = 0;
+            int computerID = 0;
             if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
-                computerIndex = GLOBAL.GetObjectInt(ResultsList.SelectedValue);
+                computerID = GLOBAL.GetObjectInt(ResultsList.SelectedValue);
             else
-                computerIndex = GLOBAL.GetObjectInt(Convert.ToInt32(mapUsers[ResultsList.SelectedValue]));
-            SelectedFoundComputer.Text = GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + computerIndex.ToString());
+                computerID = Convert.ToInt32(mapComputers[ResultsList.SelectedValue]);
+            SelectedFoundComputer.Text = GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + computerID.ToString());
         }
         else
         {
@@ -741,7 +741,7 @@ public partial class _Default : BasePage
         else
         {
             Dictionary<string, string> mapComputer = (Dictionary<string, string>)ViewState["ResultsListComputers"];
-            nID = GLOBAL.GetObjectInt(Convert.ToInt32(mapComputer[ResultsList.SelectedValue]));
+            nID = Convert.ToInt32(mapComputer[ResultsList.SelectedValue]);
         }
 
         Session["ComputerID"] = nID;
@@ -758,7 +758,7 @@ public partial class _Default : BasePage
         else
         {
             Dictionary<string, string> mapComputer = (Dictionary<string, string>)ViewState["ResultsListComputers"];
-            nID = GLOBAL.GetObjectInt(Convert.ToInt32(mapComputer[ResultsList.SelectedValue]));
+            nID = Convert.ToInt32(mapComputer[ResultsList.SelectedValue]);
         }
 
         Response.Redirect("LicenseShare.aspx?ComputerID=" + nID.ToString());
@@ -780,7 +780,7 @@ public partial class _Default : BasePage
         else
         {
             Dictionary<string, string> mapUsers = (Dictionary<string, string>)ViewState["ResultsListUsers"];
-            nID = GLOBAL.GetObjectInt(Convert.ToInt32(mapUsers[ResultsList.SelectedValue]));
+            nID = Convert.ToInt32(mapUsers[ResultsList.SelectedValue]);
         }
 
         Response.Redirect("LicenseShare.aspx?UserID=" + nID.ToString());
@@ -824,10 +824,10 @@ public partial class _Default : BasePage
         Session["CompanyComputersFilter"] = "";
         if (UserItem1List.SelectedValue != "*")
         {
-            string user_name_filter = "";
+            string computersFilter = "";
 
             if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
-                user_name_filter = " and PRODUCTINST_COMPUTER_ID in (select COMPUTER_ID from TComputer, JALBETIXSpolecnosti where COMPUTER_ITEM1 = HD and TEL = '" + SqlQuote(UserItem1List.SelectedValue) + "')";
+                computersFilter = " and PRODUCTINST_COMPUTER_ID in (select COMPUTER_ID from TComputer, JALBETIXSpolecnosti where COMPUTER_ITEM1 = HD and TEL = '" + SqlQuote(UserItem1List.SelectedValue) + "')";
             
             string query = " and PRODUCTINST_COMPUTER_ID in (select COMPUTER_ID from TComputer where ";
             string OR = "";
@@ -840,11 +840,11 @@ public partial class _Default : BasePage
                 }
             }
             if (OR.Length > 0)
-                user_name_filter += query + ")";
+                computersFilter += query + ")";
 
 
-            s += user_name_filter;
-            Session["CompanyComputersFilter"] = user_name_filter;
+            s += computersFilter;
+            Session["CompanyComputersFilter"] = computersFilter;
         }
 
         Session["ReportFilter"] = s;
@@ -1046,17 +1046,17 @@ public partial class _Default : BasePage
     }
     protected void ResultsList_SelectedIndexChanged(object sender, EventArgs e)
     {
-        int computerIndex = 0;
+        int computerID = 0;
         if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_RWESTANDARD)
         {
-            computerIndex = GLOBAL.GetObjectInt(ResultsList.SelectedValue);
+            computerID = GLOBAL.GetObjectInt(ResultsList.SelectedValue);
         }
         else
         {
             Dictionary<string, string> mapComputer = (Dictionary<string, string>)ViewState["ResultsListComputers"];
-            computerIndex = GLOBAL.GetObjectInt(Convert.ToInt32(mapComputer[ResultsList.SelectedValue]));
+            computerID = Convert.ToInt32(mapComputer[ResultsList.SelectedValue]);
         }
-        SelectedFoundComputer.Text = GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + computerIndex.ToString());
+        SelectedFoundComputer.Text = GLOBAL.SqlGetString("select COMPUTER_NAME from TComputer where COMPUTER_ID = " + computerID.ToString());
     }
     protected void Button_Ping_Click(object sender, EventArgs e)
     {
