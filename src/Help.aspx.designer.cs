@@ -1,11 +1,11 @@
 public partial class Help {
     
     /// <summary>
-    /// TableCZ 控件。
+    /// TableCZ control.
     /// </summary>
     /// <remarks>
-    /// 自动生成的字段。
-    /// 若要进行修改，请将字段声明从设计器文件移到代码隐藏文件。
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
     protected global::System.Web.UI.HtmlControls.HtmlTable TableCZ;
 }
