@@ -13,10 +13,10 @@ public partial class Introduction : BasePage
     {
         if (!IsPostBack)
         {
-            System.Web.UI.WebControls.Menu MenuX = (System.Web.UI.WebControls.Menu)Master.FindControl("Menu1");
-            MenuX.Items[0].Selected = true;
+            System.Web.UI.WebControls.Menu menu = (System.Web.UI.WebControls.Menu)Master.FindControl("Menu1");
+            menu.Items[0].Selected = true;
 
-            if (GLOBAL.m_nCustomer == 3)
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX)
             {
                 string sUL = GLOBAL.GetObjectString(HttpContext.Current.Session["UserLanguage"]);
 
@@ -28,9 +28,9 @@ public partial class Introduction : BasePage
                     TableCZ.Visible = false;
             }
 
-            // Pokud chceme otevřít popup okno s jinou stránkou nebo akcí
-            int m_nPopup = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Popup"]);
-            if (m_nPopup > 0)
+            // Optionally open a popup window with another page or action
+            int nPopup = GLOBAL.GetObjectInt(ConfigurationManager.AppSettings["Popup"]);
+            if (nPopup > 0)
             {
                 string sUrl = GLOBAL.GetObjectString(ConfigurationManager.AppSettings["PopupUrl"]);
                 // The popup needs both Popup above zero and a non-empty PopupUrl.
