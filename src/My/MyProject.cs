@@ -47,10 +47,10 @@ namespace My
             [System.Diagnostics.DebuggerHidden()]
             get
             {
-                HttpContext context1 = HttpContext.Current;
-                if ((context1 != null))
+                HttpContext context = HttpContext.Current;
+                if ((context != null))
                 {
-                    return context1.Request;
+                    return context.Request;
                 }
                 else
                 {
@@ -65,10 +65,10 @@ namespace My
             [System.Diagnostics.DebuggerHidden()]
             get
             {
-                HttpContext context1 = HttpContext.Current;
-                if ((context1 != null))
+                HttpContext context = HttpContext.Current;
+                if ((context != null))
                 {
-                    return context1.Response;
+                    return context.Response;
                 }
                 else
                 {
