@@ -106,24 +106,24 @@ public class Assets : BasePage, System.Web.SessionState.IRequiresSessionState
                 string value = "";
                 switch (nValueType)
                 {
-                    case 0:
+                    case GLOBAL.VALUETYPE_DATE:
                         value = GLOBAL.GetObjectString(reader["ATTRIBUTE_DATE"]);
                         break;
-                    case 7:
+                    case GLOBAL.VALUETYPE_FLOAT:
                         value = GLOBAL.GetObjectString(reader["ATTRIBUTE_FLOAT"]);
                         break;
-                    case 1:
+                    case GLOBAL.VALUETYPE_NUMBER:
                         value = GLOBAL.GetObjectString(reader["ATTRIBUTE_NUMBER"]);
                         break;
-                    case 2:
-                    case 8:
-                    case 9:
-                    case 10:
+                    case GLOBAL.VALUETYPE_TEXT:
+                    case GLOBAL.VALUETYPE_SET:
+                    case GLOBAL.VALUETYPE_HYPERLINK:
+                    case GLOBAL.VALUETYPE_ASSETLINK:
                         value = GLOBAL.GetObjectString(reader["ATTRIBUTE_STRING"]);
                         break;
                     // A null number leaves the cell empty. Any value greater than zero shows Yes,
                     // and zero or less shows No.
-                    case 3:
+                    case GLOBAL.VALUETYPE_YESNO:
                         object number = reader["ATTRIBUTE_NUMBER"];
                         if (number != DBNull.Value)
                         {
