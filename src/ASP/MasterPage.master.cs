@@ -143,7 +143,7 @@ namespace ASP {
             #line 30 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
             // Each customer value builds a different frame: which panels and menus show, which
             // stylesheets are linked into the page header, and which logo is used.
-            if (GLOBAL.m_nCustomer == 1) {
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX) {
                 Menu1.Visible = false;
                 Panel1.Height = "0px";
                 Panel1.Visible = false;
@@ -151,18 +151,18 @@ namespace ASP {
                 Panel3.Visible = false;
                 // The print stylesheet is added before the screen stylesheet; the media attributes
                 // keep each one limited to its own output.
-                HtmlLink _linkPrint = new HtmlLink();
-                _linkPrint.Href = "Styles/print.css";
-                _linkPrint.Attributes.Add("media", "print");
-                _linkPrint.Attributes.Add("rel", "stylesheet");
-                _linkPrint.Attributes.Add("type", "text/css");
-                Page.Header.Controls.Add(_linkPrint);
-                HtmlLink _link = new HtmlLink();
-                _link.Href = "Styles/main.css";
-                _link.Attributes.Add("media", "screen, projection");
-                _link.Attributes.Add("rel", "stylesheet");
-                _link.Attributes.Add("type", "text/css");
-                Page.Header.Controls.Add(_link);
+                HtmlLink linkPrint = new HtmlLink();
+                linkPrint.Href = "Styles/print.css";
+                linkPrint.Attributes.Add("media", "print");
+                linkPrint.Attributes.Add("rel", "stylesheet");
+                linkPrint.Attributes.Add("type", "text/css");
+                Page.Header.Controls.Add(linkPrint);
+                HtmlLink link = new HtmlLink();
+                link.Href = "Styles/main.css";
+                link.Attributes.Add("media", "screen, projection");
+                link.Attributes.Add("rel", "stylesheet");
+                link.Attributes.Add("type", "text/css");
+                Page.Header.Controls.Add(link);
             }
             else {
                 
@@ -170,24 +170,24 @@ namespace ASP {
                 #line hidden
                 
                 #line 71 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-                if (GLOBAL.m_nCustomer == 3) {
-                    HtmlLink _link2;
+                if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX) {
+                    HtmlLink link;
                     HyperLink_Help.Visible=true;
                     Panel3.Visible = true;
                     Menu1.Visible = true;
-                    _link2 = new HtmlLink();
-                    _link2.Href = "Styles/print.css";
-                    _link2.Attributes.Add("media", "print");
-                    _link2.Attributes.Add("rel", "stylesheet");
-                    _link2.Attributes.Add("type", "text/css");
-                    Page.Header.Controls.Add(_link2);
+                    link = new HtmlLink();
+                    link.Href = "Styles/print.css";
+                    link.Attributes.Add("media", "print");
+                    link.Attributes.Add("rel", "stylesheet");
+                    link.Attributes.Add("type", "text/css");
+                    Page.Header.Controls.Add(link);
 
-                    _link2 = new HtmlLink();
-                    _link2.Href = "Styles/AppStyle.css";
-                    _link2.Attributes.Add("media", "screen, projection");
-                    _link2.Attributes.Add("rel", "stylesheet");
-                    _link2.Attributes.Add("type", "text/css");
-                    Page.Header.Controls.Add(_link2);
+                    link = new HtmlLink();
+                    link.Href = "Styles/AppStyle.css";
+                    link.Attributes.Add("media", "screen, projection");
+                    link.Attributes.Add("rel", "stylesheet");
+                    link.Attributes.Add("type", "text/css");
+                    Page.Header.Controls.Add(link);
 
                     ImageLogo.Visible = true;
                     ImageLogo.ImageUrl = "Images/MILABEX_tmsklogo.jpg";
@@ -206,11 +206,11 @@ namespace ASP {
                     // The user ID comes from session and goes into the SQL text as an int, so only
                     // a number can end up in the query. The count is stored for the delegate
                     // checks later in this request.
-                    int n = GLOBAL.GetObjectInt(Session["UserID"]);
+                    int nUserID = GLOBAL.GetObjectInt(Session["UserID"]);
                     Session["IsDelegate"] =
                         GLOBAL.SqlGetNumber(
                             @"select count(*) from Delegation, TUser where OSC_DELEG = USER_NUMBER and GETDATE() >= DATE_FROM and GETDATE() <= DATE_TO and USER_ID = " +
-                            n);
+                            nUserID);
                 }
                 else {
                     
@@ -218,9 +218,9 @@ namespace ASP {
                     #line hidden
                     
                     #line 118 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-                    // Customer 12 falls through to the shared branch below as well, so it also
+                    // CUSTOMER_TORTEZA falls through to the shared branch below as well, so it also
                     // gets the generic logo and stylesheet on top of these hidden controls.
-                    if (GLOBAL.m_nCustomer == 12) {
+                    if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_TORTEZA) {
                         Language.Visible = false;
                         LabelLogin.Visible = false;
                         Panel1.Visible = false;
@@ -233,21 +233,21 @@ namespace ASP {
                     #line 130 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
                     Menu1.Visible = false;
 
-                    HtmlLink _link2;
-                    // The link is created here but its Href is set only after the customer 13
+                    HtmlLink link;
+                    // The link is created here but its Href is set only after the CUSTOMER_ELNOVO
                     // check, and it is added to the header once, at the end of this branch.
-                    _link2 = new HtmlLink();
+                    link = new HtmlLink();
 
                     ImageLogo.Visible = true;
                     ImageLogo.ImageUrl = "Images/auditpro.gif";
 
-                    if (GLOBAL.m_nCustomer == 13) {
+                    if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO) {
                         // A missing or unreadable MenuItemID is treated as 0 and shows the same
                         // title as 1. Values outside 0-11 leave the title's existing text in
                         // place.
-                        int n = GLOBAL.GetObjectInt(Request.QueryString["MenuItemID"]);
+                        int nMenuItemID = GLOBAL.GetObjectInt(Request.QueryString["MenuItemID"]);
                         TableTitle.Visible = true;
-                        switch (n) {
+                        switch (nMenuItemID) {
                             case 0:
                             case 1:
                                 LabelPageTitle.InnerText = Resources.Resource.elnovo_mycard;
@@ -317,14 +317,14 @@ namespace ASP {
                         TrSpace.Visible = true;
                         ImageTitle.Visible = true;
                         ImageTitle.ImageUrl = "Images/logo-elnovo.png";
-                        _link2.Href = "Styles/eus.css";
+                        link.Href = "Styles/eus.css";
                     } else {
-                        _link2.Href = "Styles/stylesheet.css";
+                        link.Href = "Styles/stylesheet.css";
                     }
-                    _link2.Attributes.Add("media", "screen, projection");
-                    _link2.Attributes.Add("rel", "stylesheet");
-                    _link2.Attributes.Add("type", "text/css");
-                    Page.Header.Controls.Add(_link2);
+                    link.Attributes.Add("media", "screen, projection");
+                    link.Attributes.Add("rel", "stylesheet");
+                    link.Attributes.Add("type", "text/css");
+                    Page.Header.Controls.Add(link);
                 }
                 
                 #line default
@@ -344,7 +344,7 @@ namespace ASP {
                 #line hidden
                 
                 #line 224 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-                if (GLOBAL.m_nCustomer == 1) {
+                if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_JALBETIX) {
                     footerJALBETIX.Visible = true;
                 }
                 else {
@@ -353,7 +353,7 @@ namespace ASP {
                     #line hidden
                     
                     #line 228 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-                    if (GLOBAL.m_nCustomer == 13) {
+                    if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_ELNOVO) {
                         FooterPane.Visible = true;
                     }
                 }
@@ -362,7 +362,7 @@ namespace ASP {
                 #line hidden
                 
                 #line 234 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-                if (GLOBAL.m_nCustomer == 3) {
+                if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX) {
                     string itemText;
                     
                     #line default
@@ -381,7 +381,7 @@ namespace ASP {
                         Menu1.Items[3].Text = itemText;
                     }
                     // Items 4, 5 and 6 must exist here, so this block assumes the menu declares at
-                    // least seven items for customer 3.
+                    // least seven items for CUSTOMER_MILABEX.
                     if (GLOBAL.IsHead() || GLOBAL.IsDelegate())
                     {
                         Menu1.Items[4].NavigateUrl = "Products.aspx?Type=100&NoFilter=1";
@@ -408,12 +408,11 @@ namespace ASP {
             #line hidden
             
             #line 278 "x:\D_Backup\DeskInventory\DISK_Backup_14-01-01\EUS-STREAM_BACKUP_22-12-27\elnovo_web\masterpage.master"
-            if (GLOBAL.m_nCustomer == 3) {
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX) {
                 // FirstAccess is set before the query check, so the introduction redirect can
                 // happen at most once per session; later requests with an empty query stay on the
                 // requested page.
-                Object varFirstAccess = Session["FirstAccess"];
-                if (varFirstAccess == null) {
+                if (Session["FirstAccess"] == null) {
                     Session["FirstAccess"] = 0;
                     // Each key is tried in turn and only while nothing has been found, so the
                     // first non-empty one wins; for example COMPUTER_ITEM2 is ignored when
@@ -471,7 +470,7 @@ namespace ASP {
             // GetObjectInt returns for null.
             UserSettings mySettings = new UserSettings(GLOBAL.GetObjectInt(this.Session["UserID"]));
             mySettings.Set("Language", Language.SelectedValue);
-            if (GLOBAL.m_nCustomer == 3) {
+            if (GLOBAL.m_nCustomer == GLOBAL.CUSTOMER_MILABEX) {
                 Response.Redirect("Introduction.aspx");
             } else {
                 Response.Redirect("Default.aspx");
