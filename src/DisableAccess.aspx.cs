@@ -42,7 +42,7 @@ public partial class DisableAccess : BasePage
             CheckBox chk_dis = (CheckBox)row.FindControl("chkSelect");
             CheckBox chk_incchild = (CheckBox)row.FindControl("chkIncludeChild");
             // An empty ID marks a unit from the second half of the union, which has no
-            // DisableAccess row yet, so it gets an insert instead of an update.
+            // row in the page's table yet, so it gets an insert instead of an update.
             if (lbl_Id.Text.Length > 0)
             {
                 long id;
